@@ -1,0 +1,28 @@
+namespace LorriTro.Com.Bean
+{
+    using System;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// This is a lookup row. Renaming a property changes its attribute name in the XML.
+    /// </summary>
+    [Serializable]
+    public class Tbl0024Data
+    {
+        /// <summary>
+        /// XmlSerializer needs this constructor.
+        /// </summary>
+        public Tbl0024Data()
+        {
+        }
+
+        [XmlAttribute]
+        public string CertificateType { get; set; }
+
+        [XmlAttribute]
+        public string Id { get; set; }
+
+        [XmlAttribute]
+        public string UpdateTime { get; set; }
+    }
+}

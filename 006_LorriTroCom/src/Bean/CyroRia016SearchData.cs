@@ -1,4 +1,3 @@
-using LorriTro.Com.Util;
 using System;
 
 namespace LorriTro.Com.Bean

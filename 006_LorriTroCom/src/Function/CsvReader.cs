@@ -101,7 +101,7 @@ namespace LorriTro.Com.Function
             this._read = new StreamReader(filePath, encoding, false);
         }
 
-        public bool CsvParser(ref List<List<string>> dataAll, int colnum, out int errlinenum)
+        public bool CsvParser(ref List<List<string>> dataAll, int colnum, ref int errlinenum)
         {
             errlinenum = 0;
             string strdata = this._read.ReadToEnd();
@@ -186,7 +186,7 @@ namespace LorriTro.Com.Function
             return true;
         }
 
-        public bool CsvParser_t(ref List<List<string>> dataAll, int colnum, out int errlinenum)
+        public bool CsvParser_t(ref List<List<string>> dataAll, int colnum, ref int errlinenum)
         {
             errlinenum = 0;
             string strdata = this._read.ReadToEnd();
@@ -209,7 +209,7 @@ namespace LorriTro.Com.Function
                     stridxend = idx;
                 }
                 strline = strdata.Substring(stridxsta, stridxend-stridxsta);
-                if (strline[strline.Length - 1] == CSV_CR)
+                if (strline.Length > 0 && strline[strline.Length - 1] == CSV_CR)
                 {
                     strline = strline.Substring(0, strline.Length - 1);
                 }

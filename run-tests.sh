@@ -5,8 +5,8 @@ set -u
 cd "$(dirname "$0")"
 dotnet build Parts.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed (build)"; exit 1; }
 
+. stubs/env.sh
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-export MONO_IOMAP=all
 passed=0; failed=0
 for dll in tests/*/bin/Debug/*.Tests.dll; do
   out=$(xvfb-run -a mono "$runner" "$dll" -nologo -noappdomain 2>&1); rc=$?

@@ -47,4 +47,18 @@ namespace MiviTro
         public const int TYPE_USER = 5;
         public const int TYPE_COMPUTER = 6;
     }
+
+    /// <summary>
+    /// 組織情報の種別（TOTAL_INFO.nType の値）。ConstX.TYPE_* と同じ順序・値
+    /// </summary>
+    public static class GRPINFLib
+    {
+        public const int iINFO_DEF_TYPE_WATCHGROUP = ConstX.TYPE_ROOT;       // 組織ツリー
+        public const int iINFO_DEF_TYPE_UNREGIST = ConstX.TYPE_NOTLOGIN;     // 未登録
+        public const int iINFO_DEF_TYPE_COMPANY = ConstX.TYPE_COMPANY;       // 会社
+        public const int iINFO_DEF_TYPE_DEPART = ConstX.TYPE_DEPARTMENT;     // 部署
+        public const int iINFO_DEF_TYPE_CLASS = ConstX.TYPE_CLASS;           // クラス
+        public const int iINFO_DEF_TYPE_USER = ConstX.TYPE_USER;             // ユーザ
+        public const int iINFO_DEF_TYPE_COMPUTER = ConstX.TYPE_COMPUTER;     // コンピュータ
+    }
 }

@@ -32,6 +32,24 @@ namespace MiviTro
         COL_POLICY = 1,
     }
 
+    /// <summary>
+    /// 検索文字列の一致方法
+    /// </summary>
+    public enum LIKE_OPTION : int
+    {
+        BFORE = 0,  // 前方一致
+        FRONT = 1,  // 部分一致
+    }
+
+    /// <summary>
+    /// BFSettings.ini [COMM_SETTINGS] RUN_MODE（BF_PRODUCT_INFO.nRunMode）の値。
+    /// 1: 所属機能を起動する（機能管理DBから取得）、0: 他機能と通信を行う（既存AP）
+    /// </summary>
+    public enum RUN_MODE : int
+    {
+        RUN_MODE_COMMAND = 1,
+    }
+
     public delegate void return1Object(Object data);
 
     public class TOTAL_INFO_CLS

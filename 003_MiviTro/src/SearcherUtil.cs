@@ -1,6 +1,4 @@
 using MiviTro.Comm;
-using MiviTro.Comm.Session;
-using MiviTro.Comm.XML;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,10 +7,8 @@ using System.Linq;
 using System.Runtime.ConstrainedExecution;
 using System.Text;
 using System.Windows.Forms;
-using static MiviTro.Comm.PopupOpener;
 using static MiviTro.GRPINFLib;
 using System.IO;
-using MiviTro.Comm.DialogController.BFDialog;
 
 namespace MiviTro
 {

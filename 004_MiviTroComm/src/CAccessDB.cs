@@ -391,19 +391,19 @@ namespace MiviTro.Comm
 		/// </summary>
 		static public int	ReConnectDS()
 		{
-			// This condition also replaces a connection that is still open; the Open below then
-			// throws on the opened one and the method returns -1.
-			if(connection == null || connection.State != ConnectionState.Closed)
+			// An open connection is kept with its transaction, so the caller's Rollback still
+			// undoes the work; only a missing or closed connection is (re)opened.
+			if(connection != null && connection.State != ConnectionState.Closed)
+				return 0;
+			if(connection == null)
 			{
 				connection = new OdbcConnection();
 				connection.ConnectionString = strConnectString;
-				connection.Open();
 			}
 
 			try
 			{
-				// Any transaction is forgotten without rollback; the server rolls it back when the
-				// old connection goes away.
+				// The transaction belonged to the closed connection and can no longer be used.
 				myTransaction = null;
 				connection.Open();
 				return 0;

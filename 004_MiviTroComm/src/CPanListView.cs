@@ -116,4 +116,37 @@ namespace MiviTro.Comm
 			}
 		}
 	}
+
+	/// <summary>
+	/// LVM_GETITEM で渡す項目情報（Win32 LVITEM の先頭部分）
+	/// </summary>
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+	public struct LVITEM
+	{
+		public int mask;
+		public int iItem;
+		public int iSubItem;
+		public int state;
+		public int stateMask;
+		public IntPtr pszText;
+		public int cchTextMax;
+		public int iImage;
+		public int lParam;
+	}
+
+	/// <summary>
+	/// WM_NOTIFY の通知（NMHDR を展開し、続けて項目番号と状態。code・iItem・状態は 32 ビット版の
+	/// NMLISTVIEW と同じ位置）
+	/// </summary>
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+	public struct NMLVODSTATECHANGE
+	{
+		public IntPtr hwndFrom;
+		public IntPtr idFrom;
+		public int code;
+		public int iItem;
+		public int iTo;
+		public int uNewState;
+		public int uOldState;
+	}
 }

@@ -244,7 +244,7 @@ namespace MiviTro.Comm
 		/// <param name="strCode">コード</param>
 		/// <param name="strReturn">リターン値(正常時はnull)</param>
 		/// <returns>UID番号</returns>
-		public static string	CreateUID(string strType, string strCoCode, string strCode, out string strReturn)
+		public static string	CreateUID(string strType, string strCoCode, string strCode, ref string strReturn)
 		{
 			strReturn = new string('0',256);
 

@@ -5,6 +5,11 @@ using System.Windows.Forms;
 namespace MiviTro.Comm
 {
 	/// <summary>
+	/// 選択数が変わったときのイベント（selectedCount: 選択されている行数）
+	/// </summary>
+	public delegate void SelectionChangeHandler(int selectedCount);
+
+	/// <summary>
 	/// ListViewクラスの拡張クラス
 	/// </summary>
 	public class CListView: ListView
@@ -164,6 +169,34 @@ namespace MiviTro.Comm
 				return nResult;
 			else
 				return 0 - nResult;
+		}
+	}
+
+	/// <summary>
+	/// ListView の拡張メソッド
+	/// </summary>
+	public static class ListViewExtensions
+	{
+		private const string SORT_ASC = " ▲";
+		private const string SORT_DESC = " ▼";
+
+		/// <summary>
+		/// 指定列の見出しにソート順の印（▲ 昇順、▼ 降順）を付け、他の列の印を消す
+		/// </summary>
+		public static void SetSortIcon(this ListView listView, int nColumn, SortOrder order)
+		{
+			foreach(ColumnHeader col in listView.Columns)
+			{
+				string strText = col.Text;
+				if(strText.EndsWith(SORT_ASC) || strText.EndsWith(SORT_DESC))
+					strText = strText.Substring(0, strText.Length - SORT_ASC.Length);
+
+				if(col.Index == nColumn && order == SortOrder.Ascending)
+					strText += SORT_ASC;
+				else if(col.Index == nColumn && order == SortOrder.Descending)
+					strText += SORT_DESC;
+				col.Text = strText;
+			}
 		}
 	}
 }

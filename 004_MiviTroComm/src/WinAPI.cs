@@ -33,6 +33,21 @@ namespace MiviTro.Comm
         public const int PBS_SMOOTH = 0x01;
         public const int PBS_VERTICAL = 0x04;
         public const int TVS_NOTOOLTIPS = 0x80;
+        public const int WM_KEYDOWN = 0x0100;
+        public const int WM_LBUTTONDOWN = 0x0201;
+        /// <summary>
+        /// WM_LBUTTONDOWN の wParam: 左ボタンが押されている
+        /// </summary>
+        public const int MK_LBUTTON = 0x0001;
+
+        /// <summary>
+        /// 仮想キーコード
+        /// </summary>
+        public enum VK
+        {
+            VK_CAPITAL = 0x14,
+            VK_F2 = 0x71,
+        }
 
         #endregion
 

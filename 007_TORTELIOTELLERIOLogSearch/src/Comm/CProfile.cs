@@ -397,6 +397,53 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 			}
 		}
 
+		// 設定を保存する（nProductID が 0 のとき BFSettings.ini と全製品、それ以外はその製品の設定ファイルのみ）
+		public void SaveAll( int nProductID)
+		{
+			if( nProductID == 0)
+			{
+				SaveAll();
+				return;
+			}
+			PRODUCT_INFO pi = FindProductInfo( nProductID);
+			if( pi != null)
+			{
+				pi.Save();
+			}
+		}
+
+		// sql.ini の [CHECK_DB] に並ぶ、DB チェック用 SQL ファイル名を返す（sql.ini が無い場合 null）
+		public ArrayList GetCheckDBIniFile( string strIniFile)
+		{
+			return GetSqlIniFile( "CHECK_DB", strIniFile);
+		}
+
+		// sql.ini の [CREATE_OBJECTS] に並ぶ、DB オブジェクト作成用 SQL ファイル名を返す（sql.ini が無い場合 null）
+		public ArrayList GetCreateObjectsIniFile( string strIniFile)
+		{
+			return GetSqlIniFile( "CREATE_OBJECTS", strIniFile);
+		}
+
+		// 指定セクションの FILE1, FILE2, ... を空のキーまで読む
+		private ArrayList GetSqlIniFile( string strSection, string strIniFile)
+		{
+			if( IsFileExist( strIniFile) == false)
+			{
+				return null;
+			}
+			alSqlIniFileName.Clear();
+			for( int i=1; i <= iMaxCount; i++)
+			{
+				string strFile = GetValueString( strSection, "FILE" + i.ToString(), strIniFile);
+				if( strFile == "")
+				{
+					break;
+				}
+				alSqlIniFileName.Add( strFile);
+			}
+			return alSqlIniFileName;
+		}
+
 		// プロダクト情報を返す
 		public BF_PRODUCT_INFO GetBFProduct_Info()
 		{

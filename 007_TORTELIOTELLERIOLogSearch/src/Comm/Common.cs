@@ -32,6 +32,16 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
             public DataRow dr;                  //格納Data
         }
 
+        /// <summary>
+        /// 切り取り・コピー・貼り付けの制御文字
+        /// </summary>
+        public enum KEY
+        {
+            CTRL_C = 0x03,
+            CTRL_V = 0x16,
+            CTRL_X = 0x18,
+        }
+
         #endregion
 
         // Capslock キー取得用の dll インポート

@@ -3,7 +3,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
+#if MIVITRO_COMM	// MiviTro.Comm.csproj もこのファイルをコンパイルする
+namespace MiviTro.Comm.GridStyle
+#else
 namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
+#endif
 {
 	/// <summary>
 	/// This class creates a Text column that can restrict input to IP address

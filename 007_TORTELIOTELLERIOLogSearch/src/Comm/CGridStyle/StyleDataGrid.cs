@@ -1,7 +1,11 @@
 using	System;
 using	System.Windows.Forms;
 
+#if MIVITRO_COMM	// MiviTro.Comm.csproj もこのファイルをコンパイルする
+namespace MiviTro.Comm.GridStyle
+#else
 namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
+#endif
 {
 	/// <summary>
 	/// Delegate used to allow customer access to the current cell data

@@ -1,0 +1,25 @@
+using System;
+using MiviTro.Comm;
+using Xunit;
+
+namespace MiviTro.Tests
+{
+    [Collection("CAccessDB")]
+    public class CAccessDBTests
+    {
+        [Fact]
+        public void AfterAFailedStatementRollbackUndoesTheTransactionAndTheConnectionStaysUsable()
+        {
+            Assert.Equal(0, SubCompanyOpt.InitDB());
+            int id = 700000000 + (int)(DateTime.Now.Ticks % 100000000);
+            CAccessDB.BeginTransaction();
+            SearcherUtilTests.Exec("INSERT INTO BF_NETWORK_M (NETWORK_ID) VALUES (?)", id);
+            Assert.ThrowsAny<Exception>(() => CAccessDB.NonQuery("SELECT * FROM NO_SUCH_TABLE"));
+            CAccessDB.Rollback();
+
+            Assert.Equal(0, Convert.ToInt32(SearcherUtilTests.Exec("SELECT COUNT(1) FROM BF_NETWORK_M WHERE NETWORK_ID = ?", id)));
+            SearcherUtilTests.Exec("INSERT INTO BF_NETWORK_M (NETWORK_ID) VALUES (?)", id);
+            SearcherUtilTests.Exec("DELETE FROM BF_NETWORK_M WHERE NETWORK_ID = ?", id);
+        }
+    }
+}

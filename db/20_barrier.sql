@@ -232,6 +232,21 @@ CREATE TABLE BF_SUBSTATUS (
     MEMORY int NULL
 );
 
+-- Inventory report tables: the console (002) renames a computer (ComputerName) and a department
+-- (DeptName by DeptID) in them; only the columns it touches.
+CREATE TABLE IB_AsVirus (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsWUpdate (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsWPatch (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsShareFolder (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsZone (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsNetwork (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsPCSecurity (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsHardware (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsInstallSoftware (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsPrinter (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsWarnStatusInfo (ComputerName nvarchar(100) NULL);
+CREATE TABLE IB_AsReportDeptList (DeptID varchar(10) NULL, DeptName nvarchar(100) NULL);
+
 -- ---- distribution ----
 CREATE TABLE BF_SEND_SESSION (
     SEND_SESSION_ID int NOT NULL,

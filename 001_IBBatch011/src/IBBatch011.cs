@@ -492,13 +492,11 @@ namespace IBBatch_011
                 new SqlParameter("@id", softLinkId)
             };
 
-            // Outside transfer mode the method returns true at this point.
-            if (TransHelperForBat.GetIntScalar("SELECT COUNT(1) FROM AS_NUMBERING WHERE Category = 'AllocType' AND PreFix = 'Transfer'") < 1)
+            // Outside transfer mode the owning department is not written.
+            bool isTransferMode = TransHelperForBat.GetIntScalar("SELECT COUNT(1) FROM AS_NUMBERING WHERE Category = 'AllocType' AND PreFix = 'Transfer'") >= 1;
+            if (!isTransferMode)
             {
                 SysLog.Info("ライセンス形態：委譲モード以外　なので所有部署情報を更新しない");
-
-                SysLog.MethodEndLog();
-                return true;
             }
 
             SqlParameter[] sqlParametersAsset = new SqlParameter[]
@@ -516,7 +514,7 @@ namespace IBBatch_011
             string updateLicenceDept = "UPDATE AS_ASSET_LICENCE SET "
                                      + "SoftLinkID=@SoftLinkID, "
                                      + "DeviceID = @deviceID, "
-                                     + "UpdateUser = @deptCode, "
+                                     + (isTransferMode ? "UpdateUser = @deptCode, " : "")
                                      + "UpdateTime = getdate() "
                                      + "WHERE id =@id";
 

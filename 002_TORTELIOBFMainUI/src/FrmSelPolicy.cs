@@ -204,9 +204,9 @@ namespace TORTELIO.BFMainUI
 				//Check the filename length.
 				foreach(string fileName in strarrFileName)
 					if ((0 < fileName.Length) 
-						&& (128 >= MiviTro.Comm.DataCheck.GetByteLength( fileName.Substring( (fileName.LastIndexOf("\\") + 1) ) ) )
+						&& (128 >= MiviTro.Comm.DataCheck.GetByteLength( fileName.Substring( (fileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1) ) ) )
 						&& (pInfo.strProductExtraName.Length == (fileName.Length - 1 - fileName.LastIndexOf(".") )))
-						lsbSelPolicyFile.Items.Add(fileName.Substring(fileName.LastIndexOf("\\")+1));
+						lsbSelPolicyFile.Items.Add(fileName.Substring(fileName.LastIndexOfAny(new char[] { '\\', '/' })+1));
 
 				lsbSelPolicyFile.EndUpdate();
 

@@ -142,7 +142,7 @@ namespace TORTELIO.BFMainUI
 				for (int i = 0; i < aryFile.Count; i++)
 				{
 					string strPolicyName = aryFile[i].ToString();
-					int iTemp3 = strPolicyName.LastIndexOf('\\');
+					int iTemp3 = strPolicyName.LastIndexOfAny(new char[] { '\\', '/' });
 					strPolicyName = strPolicyName.Substring(iTemp3 + 1, strPolicyName.Length - iTemp3 - 1);					
 					// The last four characters are taken as the extension, so "x.pol" gives
 					// ".pol". They are compared with each product's "." plus extra name.
@@ -596,12 +596,12 @@ namespace TORTELIO.BFMainUI
 		/// </summary>
 		private bool CopyFile(string strMaxID)
 		{
-			//選択行を取得
-			int nRow = grdPolicy.CurrentRowIndex;
+			//選択行を取得（並べ替え後も、その行の読込順の位置で aryFile を引く）
+			int nRow = dt.Rows.IndexOf(dt.DefaultView[grdPolicy.CurrentRowIndex].Row);
 			try
 			{
 				string strTempFolder = GetTempFolderName(strMaxID);
-				string strPolicyName = grdPolicy[nRow,0].ToString();
+				string strPolicyName = grdPolicy[grdPolicy.CurrentRowIndex,0].ToString();
 				string strDestPath = strTempFolder + "\\" + strPolicyName;
 				// 定義ファイルをテンポ_ラリディレクトリーにコピーする
 				System.IO.File.Copy(aryFile[nRow].ToString(), strDestPath);

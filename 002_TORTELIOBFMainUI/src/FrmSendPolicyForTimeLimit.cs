@@ -5,8 +5,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using TORTELIO.MiviTro.Comm;
-using TORTELIO.MiviTro.Comm.GridStyle;
+using MiviTro.Comm;
+using MiviTro.Comm.GridStyle;
 
 namespace TORTELIO.BFMainUI
 {
@@ -113,8 +113,7 @@ namespace TORTELIO.BFMainUI
 				int				nCnt = 1;
 				int				nProductCnt = CProfile.theProfile.GetAllProducts().Count;
 
-				// nCnt is 1, so one product column is built; filePath[i] is indexed by the profile
-				// position, so this holds only while product 2 is the first profile entry.
+				// nCnt is 1, so one product column is built and filePath holds product 2's folder.
 				string[] filePath = new string[nCnt];	// 使用パス
 
 				ArrayList products = CProfile.theProfile.GetAllProducts();
@@ -142,11 +141,11 @@ namespace TORTELIO.BFMainUI
 						string strEx = "." + ((CProfile.PRODUCT_INFO)products[i]).strProductExtraName.ToLower();
 						aryExName.Add( strEx );
 						//現在処理している製品のポリシーファイルのディレクトリ名
-						filePath[i] = ((CProfile.PRODUCT_INFO)products[i]).strProductDefinePath;
+						filePath[0] = ((CProfile.PRODUCT_INFO)products[i]).strProductDefinePath;
 
 						// Only files whose lower-cased extension equals the product extension are
 						// listed; the extension match is case-insensitive.
-						string[] files = System.IO.Directory.GetFiles(filePath[i]);
+						string[] files = System.IO.Directory.GetFiles(filePath[0]);
 
 						int nFileLen = files.Length;
 
@@ -225,7 +224,7 @@ namespace TORTELIO.BFMainUI
 					//p[i]へファイルをコピー(:file.Name は文字列なので、型をひっくり返します。)
 					string sTemp = aryFile[i].ToString();
 					//返却されるファイル名
-					int index = sTemp.LastIndexOf('\\');
+					int index = sTemp.LastIndexOfAny(new char[] { '\\', '/' });
 					sTemp = sTemp.Substring(index + 1, (sTemp.Length - index - 1));
 
 					//引数が(6,4)の場合、文字列の末尾から４文字を返す

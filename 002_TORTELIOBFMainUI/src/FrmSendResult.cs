@@ -664,7 +664,7 @@ namespace TORTELIO.BFMainUI
 		private void LoadSendHistory()
 		{
 			string strSqlCommand;
-			if(GG.subCompany.GetCompanyType() == SubCompanyOpt.COMPANY_TYPE.PARENT)
+			if(GG.subCompany.GetCompanyType() == SubCompanyOpt.COMPANY_TYPE.IS_PARENT_COMPANY)
 			{
 				// A parent company sees only sessions that sent to at least one computer in a
 				// department of its own company. The SEND_TYPE<>1 filter leaves out full policy
@@ -785,7 +785,7 @@ namespace TORTELIO.BFMainUI
 						// For a parent company, a row is added only when the computer's department
 						// belongs to that company's own UID; rows from other companies are
 						// skipped.
-						if (GG.subCompany.GetCompanyType() == SubCompanyOpt.COMPANY_TYPE.PARENT)
+						if (GG.subCompany.GetCompanyType() == SubCompanyOpt.COMPANY_TYPE.IS_PARENT_COMPANY)
 						{
 							//親会社の場合でかつ子会社のみのグループの場合は登録されないようにする
 							if (GG.subCompany.SUB_COMPANY_UID == coUid)
@@ -1044,21 +1044,23 @@ namespace TORTELIO.BFMainUI
 
 			// Set Sort infomation
 			string sortStatement = dataTable.DefaultView.Sort;			
-			// The Order value saved here depends on the current sort: "0" when there is no sort,
-			// "2" when it contains DESC, otherwise "1".
+			// The Order and Sort values use the codes the constructor reads: Order "1" when there
+			// is no sort, "3" when it contains DESC, otherwise "2"; Sort is the column index.
 			if(sortStatement.Length==0)
-				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Order","0");
-			else if(sortStatement.IndexOf("DESC") > -1)
-				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Order","2");
-			else
 				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Order","1");
+			else if(sortStatement.IndexOf("DESC") > -1)
+				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Order","3");
+			else
+				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Order","2");
 
-			if(sortStatement.IndexOf("ComputerName") > -1)
+			if(sortStatement.IndexOf("ParentCompany") > -1)
 				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Sort","0");
-			else if(sortStatement.IndexOf("GroupName") > -1)
+			else if(sortStatement.IndexOf("ComputerName") > -1)
 				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Sort","1");
-			else if(sortStatement.IndexOf("Result") > -1)
+			else if(sortStatement.IndexOf("GroupName") > -1)
 				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Sort","2");
+			else if(sortStatement.IndexOf("Result") > -1)
+				CAccessReg.SetRegistryValueEx(REGKEY_COLUMN, "Sort","3");
 			
 			// ウインドウのサイズを保存する
 			int nState = 0;

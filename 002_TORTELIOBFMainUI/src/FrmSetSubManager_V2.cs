@@ -8,6 +8,7 @@ using System.Xml;
 using System.Text;
 using MiviTro;
 using MiviTro.Comm;
+using GridStyle = MiviTro.Comm.GridStyle;
 
 namespace TORTELIO.BFMainUI
 {

@@ -225,7 +225,7 @@ namespace OrgImport
 			}
 			catch (Exception ex)
 			{
-				SysLog.Error(OrgImport.Properties.Resources.MSG_SUB_COMPANY_CSV_MAKE_SQL_FAILED + ex.Message);
+				SysLog.Error(Properties.Resources.MSG_SUB_COMPANY_CSV_MAKE_SQL_FAILED + ex.Message);
 			}
 			//「サービスOUT」ログ出力
 			SysLog.Info("SUB_COMPANY_MakeInsertSql OUT.");
@@ -272,7 +272,7 @@ namespace OrgImport
 				// anything but 1 as a failed insert.
 				if (ex.Message.IndexOf("PK_BF_SUB_COMPANY_M") != -1)
 				{
-					SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[nNum].SUB_COMPANY_CODE + "]" + OrgImport.Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
+					SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[nNum].SUB_COMPANY_CODE + "]" + Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
 					SysLog.Error(cmdstr);
 					SysLog.Error(ex.Message);
 					changeNumber = -1;
@@ -506,7 +506,7 @@ namespace OrgImport
 						if (sqlRet != 1)
 						{
 							//データ異常
-							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + OrgImport.Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
+							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
 							// A failed row sets -2, but the next row's insert result overwrites
 							// it. The final value reflects only the last row.
 							sqlRet = -2;
@@ -553,7 +553,7 @@ namespace OrgImport
 				if (!ImportComSql.CheckSubCoCODE(tbl_SUB_COMPANY[i].SUB_COMPANY_CODE))
 				{
 
-					SysLog.Error("[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "] " + OrgImport.Properties.Resources.MSG_PUBLIC_COMPANY_CODE_ERROR);
+					SysLog.Error("[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "] " + Properties.Resources.MSG_PUBLIC_COMPANY_CODE_ERROR);
 					//終了
 					return -2;
 				}
@@ -589,7 +589,7 @@ namespace OrgImport
 					//DBに複数あるなら、異常		
 					else if (DBCount > 1)
 					{
-						SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "] " + OrgImport.Properties.Resources.MSG_SUB_COMPANY_DB_DATA_ERROR);
+						SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "] " + Properties.Resources.MSG_SUB_COMPANY_DB_DATA_ERROR);
 					}
 
 				}
@@ -607,7 +607,7 @@ namespace OrgImport
 						if (nrtn != 1)
 						{
 							//データ異常
-							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + OrgImport.Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
+							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
 							sqlRet = -2;
 							SUB_COMPANY_INSERT_FailedCount++;
 						}
@@ -624,7 +624,7 @@ namespace OrgImport
 						bool brtn = SUB_COMPANY_Update(tbl_SUB_COMPANY[i]);
 						if (!brtn)
 						{
-							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + OrgImport.Properties.Resources.MSG_SUB_COMPANY_CSV_UPDATE_FAILED);
+							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + Properties.Resources.MSG_SUB_COMPANY_CSV_UPDATE_FAILED);
 							// In this branch brtn is always false, so sqlRet becomes 0.
 							sqlRet = brtn ? 1 : 0;
 							SUB_COMPANY_UPDATE_FailedCount++;
@@ -636,7 +636,7 @@ namespace OrgImport
 					}
 					else
 					{
-						SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "] " + OrgImport.Properties.Resources.MSG_SUB_COMPANY_DB_DATA_ERROR);
+						SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "] " + Properties.Resources.MSG_SUB_COMPANY_DB_DATA_ERROR);
 					}
 				}
 			}

@@ -1252,9 +1252,9 @@ namespace OrgImport
                     SysLog.Info("ReadFromCSV OUT.");
                     return false;
                 }
-                // Column 3 of an authority row is the value that becomes the sub-company child
-                // code (Authority COD). The value "Administrator" is refused there. Row 0 is
-                // checked too, so a header with that text in column 3 also fails.
+                // Column 3 of an authority row is the login name (Authority NAM), which also
+                // becomes the sub-company content. The value "Administrator" is refused there. Row 0
+                // is checked too, so a header with that text in column 3 also fails.
                 if (AuthorityList[i][3] == "Administrator")
                 {
                     MessageBox.Show(Resources.MSG_AUTHORITY_CSV_FILE_DATA_Administrator_ERROR, Resources.MSG_COMM_TITLE,

@@ -387,10 +387,8 @@ namespace IBBatch_015
                         {
                             TransHelperForBat.ScopeRollback();
                             rowId = index + 1;
-                            // A missing upgrade target returns ERROR_DOWNGRADE and a missing
-                            // downgrade target returns ERROR_UPGRADE. Program maps these codes to
-                            // messages, so swapping them changes which text the user sees.
-                            return (int)ExitStatus.ERROR_DOWNGRADE;
+                            parameter = upgradeName;
+                            return (int)ExitStatus.ERROR_UPGRADE;
                         }
                     }
                     else if ("@DEL@".Equals(upgradeName))
@@ -412,7 +410,8 @@ namespace IBBatch_015
                         {
                             TransHelperForBat.ScopeRollback();
                             rowId = index + 1;
-                            return (int)ExitStatus.ERROR_UPGRADE;
+                            parameter = downgradeName;
+                            return (int)ExitStatus.ERROR_DOWNGRADE;
                         }
                     }
                     else if ("@DEL@".Equals(downgradeName))

@@ -23,7 +23,7 @@ namespace OrgImport.Comm
                 // A new manager is built on every call. A missing key gives null from GetString
                 // and any failure gives an empty string, so callers can't tell a missing text from
                 // an empty one.
-                myManager = new ResourceManager("TORTELIO.OrgExport.res.OrgExport", Assembly.GetExecutingAssembly());
+                myManager = new ResourceManager("OrgImport.Properties.Resources", Assembly.GetExecutingAssembly());
                 strResult = myManager.GetString(strKey);
             }
             catch (Exception e)
@@ -66,7 +66,7 @@ namespace OrgImport.Comm
 
         public static void ShowErrorMsg(IWin32Window owner, string strMsg)
         {
-            MessageBox.Show(owner, strMsg, GetResourceString("MES_COMM_TITLE"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(owner, strMsg, GetResourceString("MSG_COMM_TITLE"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }

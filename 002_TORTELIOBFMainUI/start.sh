@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the BarrierFrame management console (BFMainUI.exe) on this machine:
 #   002_TORTELIOBFMainUI/start.sh            writes the settings below (if missing) and runs the console
-#   002_TORTELIOBFMainUI/start.sh --setup    only writes them (the tests use this)
+#   002_TORTELIOBFMainUI/start.sh --setup    only writes them (the tests and 007's start.sh use this)
 # It sources stubs/env.sh (the SQL Server stand-in writes the DSNs BarrierFrame and BFWorkflow and
 # HKLM SOFTWARE\TORTELIO\BarrierFrame\ DSNName/DBUserID/DBPWD; the Windows-API stand-in and the
 # engine pipe stand-in are started), then writes what the dialogs read besides the database:
@@ -15,8 +15,6 @@
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 . "$HERE/../stubs/env.sh"
 
-EXE="$HERE/bin/Debug/BFMainUI.exe"
-[ -f "$EXE" ] || dotnet build "$HERE/BFMainUI.csproj" -v q -nologo >/dev/null || exit 1
 
 INSTALL="$RUN_DIR/BarrierFrame"
 WKFLOW="$RUN_DIR/WKFlow"
@@ -82,5 +80,7 @@ product Client 2 "BarrierFrame Client" IBR Default.IBR USBBlock.IBR
   >"$WKFLOW/Setting/WKSettings.ini"
 
 [ "${1:-}" = "--setup" ] && exit 0
+EXE="$HERE/bin/Debug/BFMainUI.exe"
+[ -f "$EXE" ] || dotnet build "$HERE/BFMainUI.csproj" -v q -nologo >/dev/null || exit 1
 # .\BarrierFrame.Log (the settings reader's error log) is written to the current folder.
 cd "$INSTALL" && exec mono "$EXE" "$@"

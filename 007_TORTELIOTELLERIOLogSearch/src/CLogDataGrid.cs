@@ -8,7 +8,7 @@ using TORTELIO.TELLERIOLogSearch.Comm;
 using TORTELIO.TELLERIOLogSearch.Comm.CGridStyle;
 
 
-namespace TORTELIO.TELLERIOLogSearch
+namespace TORTELIO.TELLERIOLogSearch.Comm
 {
 	/// <summary>
 	/// Summary description for LogDataGrid.
@@ -29,6 +29,13 @@ namespace TORTELIO.TELLERIOLogSearch
 		{
 			InitializeComponent();
 			Selection = new CLogDataGridSelection(this);
+		}
+
+		/// <summary>
+		/// ログ一覧作成フラグ付きのコンストラクタ
+		/// </summary>
+		public CLogDataGrid(int nFlag) : this()
+		{
 		}
 
 		protected override void Dispose( bool disposing )

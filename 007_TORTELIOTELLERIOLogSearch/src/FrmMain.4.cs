@@ -65,7 +65,6 @@ namespace TORTELIO.TELLERIOLogSearch
 				grdMail.Create( strMailColInfo );
 				grdPrint.Create( strPrintColInfo );
 				grdURL.Create( strURLColInfo );
-				grdUseUSB.Create( strUseUSBColInfo );
 				string[,] strAllLogGridTitles = GetAllLogGridTitles();
 				grdAllLog.Create2( strAllLogGridTitles );
 				grdAplStart.Create( strAplStartColInfo );

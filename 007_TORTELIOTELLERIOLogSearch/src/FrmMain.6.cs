@@ -812,7 +812,7 @@ namespace TORTELIO.TELLERIOLogSearch
                     }
                     if (chkUsb.Checked)
                     {
-                        strResult += ",NULL as RegsterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
+                        strResult += ",NULL as RegisterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
                     }
                     break;
                 case MODULE_TYPE.MAIL:
@@ -835,7 +835,7 @@ namespace TORTELIO.TELLERIOLogSearch
                     }
                     if (chkUsb.Checked)
                     {
-                        strResult += ",NULL as RegsterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
+                        strResult += ",NULL as RegisterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
                     }
                     break;
                 case MODULE_TYPE.PRINT:
@@ -853,7 +853,7 @@ namespace TORTELIO.TELLERIOLogSearch
                     }
                     if (chkUsb.Checked)
                     {
-                        strResult += ",NULL as RegsterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
+                        strResult += ",NULL as RegisterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
                     }
                     break;
                 case MODULE_TYPE.URL:
@@ -867,7 +867,7 @@ namespace TORTELIO.TELLERIOLogSearch
                     }
                     if (chkUsb.Checked)
                     {
-                        strResult += ",NULL as RegsterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
+                        strResult += ",NULL as RegisterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
                     }
                     break;
                 case MODULE_TYPE.APLSTART:
@@ -877,13 +877,13 @@ namespace TORTELIO.TELLERIOLogSearch
                     }
                     if (chkUsb.Checked)
                     {
-                        strResult += ",NULL as RegsterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
+                        strResult += ",NULL as RegisterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
                     }
                     break;
                 case MODULE_TYPE.MESSENGER:
                     if (chkUsb.Checked)
                     {
-                        strResult += ",NULL as RegsterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
+                        strResult += ",NULL as RegisterStatus,NULL as MEDIA_DEVICE_ID,NULL as MEDIA_MANAGE_ID";
                     }
                     break;
             }

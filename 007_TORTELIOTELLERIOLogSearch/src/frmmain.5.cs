@@ -551,7 +551,7 @@ namespace TORTELIO.TELLERIOLogSearch
 						String strTable = strData.Substring(0, nPosition);
 						int position = strData.LastIndexOf(" ");
 						String strLogID = strData.Substring(nPosition + 1, position - nPosition - 1);
-						CAccessDB.NonQuery(string.Format("DELETE FROM {0} WHERE LOGID = {1}", strTable, strLogID));
+						CAccessDB.NonQuery(string.Format("DELETE FROM {0} WHERE {2} = {1}", strTable, strLogID, strTable == "IB_UseUSB" ? "ID" : "LOGID"));
 					}
 					// 配列作成
 					ArrayList alAllLog = new ArrayList();
@@ -583,7 +583,7 @@ namespace TORTELIO.TELLERIOLogSearch
 				for(int i=0; i<nLoop; i++)
 				{
 					CWhereString wstrDel = new CWhereString();
-					CWhereString.CIn inDel = wstrDel.AddIn("LogID");
+					CWhereString.CIn inDel = wstrDel.AddIn(dtLocal.TableName == "IB_UseUSB" || dtLocal.TableName == "IB_SecurityCheck" ? "ID" : "LogID");
 					for(int j=0; j<100; j++)
 					{
 						if(idLogID.MoveNext() == false)

@@ -287,7 +287,7 @@ sealed class Translator
             case SelectScalarExpression se:
                 return Emit(se.Expression) + " AS " + Raw(se.ColumnName);
             case QueryParenthesisExpression qp:
-                return "SELECT * FROM " + Rest(qp);
+                return " SELECT * FROM " + Rest(qp);   // "UNION ALL(SELECT" has no space before the arm
             case FunctionCall fc:
             {
                 string name = fc.FunctionName.Value.ToLowerInvariant();

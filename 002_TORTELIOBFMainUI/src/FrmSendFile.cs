@@ -712,7 +712,7 @@ namespace TORTELIO.BFMainUI
 			{
 				string strFileName1 = grdSendFile[i, 0].ToString();
 				//フォルダを削除する。
-				int nStartIndex = strFileName1.LastIndexOf('\\');
+				int nStartIndex = strFileName1.LastIndexOfAny(new char[] { '\\', '/' });
 				string strDirectory = strFileName1.Substring(0, nStartIndex);
 				string strFilePath = strFileName1.Substring(strDirectory.Length + 1, strFileName1.Length - strDirectory.Length - 1);
 				string strfilepath = grdSendFile[i, 1].ToString();
@@ -824,7 +824,7 @@ namespace TORTELIO.BFMainUI
 					string strFileName1 = grdSendFile[i, 0].ToString();
 					string strfilepath = grdSendFile[i, 1].ToString();
 					//フォルダを削除する。
-					int nStartIndex = strFileName1.LastIndexOf('\\');
+					int nStartIndex = strFileName1.LastIndexOfAny(new char[] { '\\', '/' });
 					string strDirectory = strFileName1.Substring(0, nStartIndex);
 					string strFilePath = strFileName1.Substring(strDirectory.Length + 1, strFileName1.Length - strDirectory.Length - 1);
 					// A value wrapped in % signs, such as "%TEMP%", is written unchanged, with no
@@ -859,7 +859,7 @@ namespace TORTELIO.BFMainUI
 						string strFileName1 = grdSendFile[i, 0].ToString();
 						string strfilepath = grdSendFile[i, 1].ToString();
 						//フォルダを削除する。
-						int nStartIndex = strFileName1.LastIndexOf('\\');
+						int nStartIndex = strFileName1.LastIndexOfAny(new char[] { '\\', '/' });
 						string strDirectory = strFileName1.Substring(0, nStartIndex);
 						string strFilePath = strFileName1.Substring(strDirectory.Length + 1, strFileName1.Length - strDirectory.Length - 1);
 						strfilepath = strFileExecPath(strfilepath);

@@ -147,9 +147,9 @@ namespace MiviTro.Comm
 			{
 				foreach(string str in sourceFileNames)
 				{
-					// A path with no backslash, or one only at index 0, is used whole as the file
+					// A path with no separator, or one only at index 0, is used whole as the file
 					// name.
-					int i = str.LastIndexOf(@"\");
+					int i = str.LastIndexOfAny(new char[] { '\\', '/' });
 					string fileName = str;
 					if(i > 0)
 					{

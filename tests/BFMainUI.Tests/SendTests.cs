@@ -44,11 +44,11 @@ namespace BFMainUI.Tests
             File.WriteAllText(Path.Combine(dir, "readme.txt"), "readme");
             FrmSendFile f = Bf.Open(() => new FrmSendFile(Targets));
             DataTable files = Bf.Get<DataTable>(f, "dtSendFile");
-            // the rows the file dialog adds (paths in the Windows form the code splits)
+            // the rows the file dialog adds (the paths it gives on this machine)
             Bf.Run(() =>
             {
                 foreach (string name in new[] { "setup.bat", "readme.txt" })
-                    files.Rows.Add(dir.Replace('/', '\\') + "\\" + name, "", name == "setup.bat", false, "0");
+                    files.Rows.Add(Path.Combine(dir, name), "", name == "setup.bat", false, "0");
                 Bf.Call(f, "SetButtonStatus");
             });
             Assert.Contains(string.Format(Common.GetResourceString("MES_COMM_INPUTNULL"), Common.GetResourceString("MES_COMM_SENDTOFOLDER")),

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LorriTro.Controls;
 using LorriTro.Com;
 using LorriTro.Com.Bean;
 using LorriTro.Common;
@@ -10,6 +9,8 @@ using LorriTro.MasterInfoServiceReference;
 using System.ServiceModel;
 using LorriTro.Com.Function;
 using LoginData = LorriTro.Com.Bean.LoginData;
+using BrabeZaSearchData = LorriTro.UserManagementServiceReference.BrabeZaSearchData;
+using UserData = LorriTro.UserManagementServiceReference.UserData;
 
 namespace LorriTro
 {

@@ -7,6 +7,7 @@ using LorriTro.Com.Bean;
 using LorriTro.Com.Function;
 using LorriTro.Common;
 using LorriTro.UserManagementServiceReference;
+using BrabeZaSearchData = LorriTro.UserManagementServiceReference.BrabeZaSearchData;
 
 namespace LorriTro
 {

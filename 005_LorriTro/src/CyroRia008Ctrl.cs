@@ -20,6 +20,7 @@ namespace LorriTro
     using System.ServiceModel;
     using System.Threading;
     using System.Windows.Forms;
+    using CyroRia008SearchData = LorriTro.AssetManagementServiceReference.CyroRia008SearchData;
 
     public class CyroRia008Ctrl : UserControl
     {

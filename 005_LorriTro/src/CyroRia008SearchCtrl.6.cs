@@ -1,7 +1,3 @@
-using IBCommonUtility;
-using IBData.Dao;
-using IBData.DataBase;
-using IBData.DataBase.Base;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -81,7 +81,7 @@ namespace LorriTro
 
             // 導入日FROMTO整合性チェック
             if (this.DateIntroductoryDateS.Checked == true && this.DateIntroductoryDateE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DateIntroductoryDateS.Value, this.DateIntroductoryDateE.Value) == false)
+                && CommUtility.CheckContextDate(this.DateIntroductoryDateS.Value, this.DateIntroductoryDateE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -95,7 +95,7 @@ namespace LorriTro
 
             // 申請日FROMTO整合性チェック
             if (this.DateApplicationDateS.Checked == true && this.DateApplicationDateE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DateApplicationDateS.Value, this.DateApplicationDateE.Value) == false)
+                && CommUtility.CheckContextDate(this.DateApplicationDateS.Value, this.DateApplicationDateE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -109,7 +109,7 @@ namespace LorriTro
 
             // 最終更新日時FROMTO整合性チェック
             if (this.DateLastUpDateTimeS.Checked == true && this.DateLastUpDateTimeE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DateLastUpDateTimeS.Value, this.DateLastUpDateTimeE.Value) == false)
+                && CommUtility.CheckContextDate(this.DateLastUpDateTimeS.Value, this.DateLastUpDateTimeE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -123,7 +123,7 @@ namespace LorriTro
 
             // 利用開始日FROMTO整合性チェック
             if (this.DtpStartDateS.Checked == true && this.DtpStartDateE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpStartDateS.Value, this.DtpStartDateE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpStartDateS.Value, this.DtpStartDateE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -137,7 +137,7 @@ namespace LorriTro
 
             // 利用終了日FROMTO整合性チェック
             if (this.DtpEndDateS.Checked == true && this.DtpEndDateE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpEndDateS.Value, this.DtpEndDateE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpEndDateS.Value, this.DtpEndDateE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -151,7 +151,7 @@ namespace LorriTro
 
             // 契約初回支払日FROMTO整合性チェック
             if (this.DtpFirstPayDateS.Checked == true && this.DtpFirstPayDateE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpFirstPayDateS.Value, this.DtpFirstPayDateE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpFirstPayDateS.Value, this.DtpFirstPayDateE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -165,7 +165,7 @@ namespace LorriTro
 
             // 使用開始日FROMTO整合性チェック
             if (this.DtpUseStartS.Checked == true && this.DtpUseStartE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpUseStartS.Value, this.DtpUseStartE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpUseStartS.Value, this.DtpUseStartE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -179,7 +179,7 @@ namespace LorriTro
 
             // 使用終了日FROMTO整合性チェック
             if (this.DtpUseEndS.Checked == true && this.DtpUseEndE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpUseEndS.Value, this.DtpUseEndE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpUseEndS.Value, this.DtpUseEndE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -193,7 +193,7 @@ namespace LorriTro
 
             // 資産情報取得日時FROMTO整合性チェック
             if (this.DtpGetDateTimeS.Checked == true && this.DtpGetDateTimeE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpGetDateTimeS.Value, this.DtpGetDateTimeE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpGetDateTimeS.Value, this.DtpGetDateTimeE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -207,7 +207,7 @@ namespace LorriTro
 
             // BIOSリリース日FROMTO整合性チェック
             if (this.DtpBiosDateS.Checked == true && this.DtpBiosDateE.Checked == true
-                && LorriTro.Com.IBCommon.CheckContextDate(this.DtpBiosDateS.Value, this.DtpBiosDateE.Value) == false)
+                && CommUtility.CheckContextDate(this.DtpBiosDateS.Value, this.DtpBiosDateE.Value) == false)
             {
                 if (focusControl.Equals(string.Empty))
                 {
@@ -239,7 +239,7 @@ namespace LorriTro
             // CPU数（物理）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtPCPUNumL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPCPUNumL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtPCPUNumL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -255,7 +255,7 @@ namespace LorriTro
             // CPU数（物理）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtPCPUNumH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPCPUNumH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtPCPUNumH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -271,8 +271,8 @@ namespace LorriTro
             // CPU数（物理）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtPCPUNumL.Text) && !string.Empty.Equals(this.TxtPCPUNumH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPCPUNumL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPCPUNumH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtPCPUNumL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtPCPUNumH.Text))
                 {
                     if (this.TxtPCPUNumL.Text.PadLeft(10, '0').CompareTo(this.TxtPCPUNumH.Text.PadLeft(10, '0')) > 0)
                     {
@@ -292,7 +292,7 @@ namespace LorriTro
             // CPU数（仮想）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtVCPUNumL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCPUNumL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtVCPUNumL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -308,7 +308,7 @@ namespace LorriTro
             // CPU数（仮想）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtVCPUNumH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCPUNumH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtVCPUNumH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -324,8 +324,8 @@ namespace LorriTro
             // CPU数（仮想）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtVCPUNumL.Text) && !string.Empty.Equals(this.TxtVCPUNumH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCPUNumL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCPUNumH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtVCPUNumL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtVCPUNumH.Text))
                 {
                     if (int.Parse(this.TxtVCPUNumL.Text) > int.Parse(this.TxtVCPUNumH.Text))
                     {
@@ -345,7 +345,7 @@ namespace LorriTro
             // メモリ容量（物理）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtPMemMaxL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemMaxL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtPMemMaxL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -361,7 +361,7 @@ namespace LorriTro
             // メモリ容量（物理）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtPMemMaxH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemMaxH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtPMemMaxH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -377,8 +377,8 @@ namespace LorriTro
             // メモリ容量（物理）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtPMemMaxL.Text) && !string.Empty.Equals(this.TxtPMemMaxH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemMaxL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemMaxH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtPMemMaxL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtPMemMaxH.Text))
                 {
                     if (this.TxtPMemMaxL.Text.PadLeft(20, '0').CompareTo(this.TxtPMemMaxH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -398,7 +398,7 @@ namespace LorriTro
             // メモリ容量（空き）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtPMemEmptyL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemEmptyL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtPMemEmptyL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -414,7 +414,7 @@ namespace LorriTro
             // メモリ容量（空き）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtPMemEmptyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemEmptyH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtPMemEmptyH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -430,8 +430,8 @@ namespace LorriTro
             // メモリ容量（空き）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtPMemEmptyL.Text) && !string.Empty.Equals(this.TxtPMemEmptyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemEmptyL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtPMemEmptyH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtPMemEmptyL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtPMemEmptyH.Text))
                 {
                     if (this.TxtPMemEmptyL.Text.PadLeft(20, '0').CompareTo(this.TxtPMemEmptyH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -451,7 +451,7 @@ namespace LorriTro
             // スワップサイズFROM半角数値チェック
             if (!string.Empty.Equals(this.TxtSwapSizeL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSwapSizeL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtSwapSizeL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -467,7 +467,7 @@ namespace LorriTro
             // スワップサイズTO半角数値チェック
             if (!string.Empty.Equals(this.TxtSwapSizeH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSwapSizeH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtSwapSizeH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -483,8 +483,8 @@ namespace LorriTro
             // スワップサイズFROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtSwapSizeL.Text) && !string.Empty.Equals(this.TxtSwapSizeH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSwapSizeL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSwapSizeH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtSwapSizeL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtSwapSizeH.Text))
                 {
                     if (this.TxtSwapSizeL.Text.PadLeft(20, '0').CompareTo(this.TxtSwapSizeH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -504,7 +504,7 @@ namespace LorriTro
             // システムHDD（容量）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtSysHDDMaxL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDMaxL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtSysHDDMaxL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -520,7 +520,7 @@ namespace LorriTro
             // システムHDD（容量）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtSysHDDMaxH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDMaxH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtSysHDDMaxH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -536,8 +536,8 @@ namespace LorriTro
             // システムHDD（容量）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtSysHDDMaxL.Text) && !string.Empty.Equals(this.TxtSysHDDMaxH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDMaxL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDMaxH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtSysHDDMaxL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtSysHDDMaxH.Text))
                 {
                     if (this.TxtSysHDDMaxL.Text.PadLeft(20, '0').CompareTo(this.TxtSysHDDMaxH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -557,7 +557,7 @@ namespace LorriTro
             // システムHDD（空き）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtSysHDDEmptyL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDEmptyL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtSysHDDEmptyL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -573,7 +573,7 @@ namespace LorriTro
             // システムHDD（空き）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtSysHDDEmptyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDEmptyH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtSysHDDEmptyH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -589,8 +589,8 @@ namespace LorriTro
             // システムHDD（空き）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtSysHDDEmptyL.Text) && !string.Empty.Equals(this.TxtSysHDDEmptyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDEmptyL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtSysHDDEmptyH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtSysHDDEmptyL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtSysHDDEmptyH.Text))
                 {
                     if (this.TxtSysHDDEmptyL.Text.PadLeft(20, '0').CompareTo(this.TxtSysHDDEmptyH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -610,7 +610,7 @@ namespace LorriTro
             // データHDD（容量）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtDataHDDMaxL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDMaxL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDataHDDMaxL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -626,7 +626,7 @@ namespace LorriTro
             // データHDD（容量）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtDataHDDMaxH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDMaxH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDataHDDMaxH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -642,8 +642,8 @@ namespace LorriTro
             // データHDD（容量）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtDataHDDMaxL.Text) && !string.Empty.Equals(this.TxtDataHDDMaxH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDMaxL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDMaxH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtDataHDDMaxL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtDataHDDMaxH.Text))
                 {
                     if (this.TxtDataHDDMaxL.Text.PadLeft(20, '0').CompareTo(this.TxtDataHDDMaxH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -663,7 +663,7 @@ namespace LorriTro
             // データHDD（空き）FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtDataHDDEmptyL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDEmptyL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDataHDDEmptyL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -679,7 +679,7 @@ namespace LorriTro
             // データHDD（空き）TO半角数値チェック
             if (!string.Empty.Equals(this.TxtDataHDDEmptyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDEmptyH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDataHDDEmptyH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -695,8 +695,8 @@ namespace LorriTro
             // データHDD（空き）FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtDataHDDEmptyL.Text) && !string.Empty.Equals(this.TxtDataHDDEmptyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDEmptyL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDataHDDEmptyH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtDataHDDEmptyL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtDataHDDEmptyH.Text))
                 {
                     if (this.TxtDataHDDEmptyL.Text.PadLeft(20, '0').CompareTo(this.TxtDataHDDEmptyH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -716,7 +716,7 @@ namespace LorriTro
             // 契約初回支払い額FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtFirstPaymentL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtFirstPaymentL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtFirstPaymentL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -732,7 +732,7 @@ namespace LorriTro
             // 契約初回支払い額TO半角数値チェック
             if (!string.Empty.Equals(this.TxtFirstPaymentH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtFirstPaymentH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtFirstPaymentH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -748,8 +748,8 @@ namespace LorriTro
             // 契約初回支払い額FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtFirstPaymentL.Text) && !string.Empty.Equals(this.TxtFirstPaymentH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtFirstPaymentL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtFirstPaymentH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtFirstPaymentL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtFirstPaymentH.Text))
                 {
                     if (this.TxtFirstPaymentL.Text.PadLeft(8, '0').CompareTo(this.TxtFirstPaymentH.Text.PadLeft(8, '0')) > 0)
                     {
@@ -769,7 +769,7 @@ namespace LorriTro
             // 月額賃料FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtDutyL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDutyL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDutyL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -785,7 +785,7 @@ namespace LorriTro
             // 月額賃料TO半角数値チェック
             if (!string.Empty.Equals(this.TxtDutyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDutyH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDutyH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -801,8 +801,8 @@ namespace LorriTro
             // 月額賃料FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtDutyL.Text) && !string.Empty.Equals(this.TxtDutyH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDutyL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDutyH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtDutyL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtDutyH.Text))
                 {
                     if (this.TxtDutyL.Text.PadLeft(8, '0').CompareTo(this.TxtDutyH.Text.PadLeft(8, '0')) > 0)
                     {
@@ -822,7 +822,7 @@ namespace LorriTro
             // 交渉額FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtNegotiationAmountL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtNegotiationAmountL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtNegotiationAmountL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -838,7 +838,7 @@ namespace LorriTro
             // 交渉額TO半角数値チェック
             if (!string.Empty.Equals(this.TxtNegotiationAmountH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtNegotiationAmountH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtNegotiationAmountH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -854,8 +854,8 @@ namespace LorriTro
             // 交渉額FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtNegotiationAmountL.Text) && !string.Empty.Equals(this.TxtNegotiationAmountH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtNegotiationAmountL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtNegotiationAmountH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtNegotiationAmountL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtNegotiationAmountH.Text))
                 {
                     if (this.TxtNegotiationAmountL.Text.PadLeft(8, '0').CompareTo(this.TxtNegotiationAmountH.Text.PadLeft(8, '0')) > 0)
                     {
@@ -875,7 +875,7 @@ namespace LorriTro
             // 保守費1FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost1L.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost1L.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost1L.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -891,7 +891,7 @@ namespace LorriTro
             // 保守費1TO半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost1H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost1H.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost1H.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -907,8 +907,8 @@ namespace LorriTro
             // 保守費1FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost1L.Text) && !string.Empty.Equals(this.TxtMaintenanceCost1H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost1L.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost1H.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost1L.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtMaintenanceCost1H.Text))
                 {
                     if (this.TxtMaintenanceCost1L.Text.PadLeft(20, '0').CompareTo(this.TxtMaintenanceCost1H.Text.PadLeft(20, '0')) > 0)
                     {
@@ -928,7 +928,7 @@ namespace LorriTro
             // 保守費2FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost2L.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost2L.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost2L.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -944,7 +944,7 @@ namespace LorriTro
             // 保守費2TO半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost2H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost2H.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost2H.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -960,8 +960,8 @@ namespace LorriTro
             // 保守費2FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost2L.Text) && !string.Empty.Equals(this.TxtMaintenanceCost2H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost2L.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost2H.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost2L.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtMaintenanceCost2H.Text))
                 {
                     if (this.TxtMaintenanceCost2L.Text.PadLeft(20, '0').CompareTo(this.TxtMaintenanceCost2H.Text.PadLeft(20, '0')) > 0)
                     {
@@ -981,7 +981,7 @@ namespace LorriTro
             // 保守費3FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost3L.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost3L.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost3L.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -997,7 +997,7 @@ namespace LorriTro
             // 保守費3TO半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost3H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost3H.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost3H.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1013,8 +1013,8 @@ namespace LorriTro
             // 保守費3FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost3L.Text) && !string.Empty.Equals(this.TxtMaintenanceCost3H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost3L.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost3H.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost3L.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtMaintenanceCost3H.Text))
                 {
                     if (this.TxtMaintenanceCost3L.Text.PadLeft(20, '0').CompareTo(this.TxtMaintenanceCost3H.Text.PadLeft(20, '0')) > 0)
                     {
@@ -1034,7 +1034,7 @@ namespace LorriTro
             // 保守費4FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost4L.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost4L.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost4L.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1050,7 +1050,7 @@ namespace LorriTro
             // 保守費4TO半角数値チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost4H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost4H.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost4H.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1066,8 +1066,8 @@ namespace LorriTro
             // 保守費4FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtMaintenanceCost4L.Text) && !string.Empty.Equals(this.TxtMaintenanceCost4H.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost4L.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtMaintenanceCost4H.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtMaintenanceCost4L.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtMaintenanceCost4H.Text))
                 {
                     if (this.TxtMaintenanceCost4L.Text.PadLeft(20, '0').CompareTo(this.TxtMaintenanceCost4H.Text.PadLeft(20, '0')) > 0)
                     {
@@ -1087,7 +1087,7 @@ namespace LorriTro
             // 値引き額FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtDiscountL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDiscountL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDiscountL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1103,7 +1103,7 @@ namespace LorriTro
             // 値引き額TO半角数値チェック
             if (!string.Empty.Equals(this.TxtDiscountH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDiscountH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDiscountH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1119,8 +1119,8 @@ namespace LorriTro
             // 値引き額FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtDiscountL.Text) && !string.Empty.Equals(this.TxtDiscountH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDiscountL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDiscountH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtDiscountL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtDiscountH.Text))
                 {
                     if (this.TxtDiscountL.Text.PadLeft(20, '0').CompareTo(this.TxtDiscountH.Text.PadLeft(20, '0')) > 0)
                     {
@@ -1140,7 +1140,7 @@ namespace LorriTro
             // 取得金額FROM半角数値チェック
             if (!string.Empty.Equals(this.TxtDeclaredValueL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDeclaredValueL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDeclaredValueL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1156,7 +1156,7 @@ namespace LorriTro
             // 取得金額TO半角数値チェック
             if (!string.Empty.Equals(this.TxtDeclaredValueH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDeclaredValueH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtDeclaredValueH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1172,8 +1172,8 @@ namespace LorriTro
             // 取得金額FROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtDeclaredValueL.Text) && !string.Empty.Equals(this.TxtDeclaredValueH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDeclaredValueL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtDeclaredValueH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtDeclaredValueL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtDeclaredValueH.Text))
                 {
                     if (this.TxtDeclaredValueL.Text.PadLeft(8, '0').CompareTo(this.TxtDeclaredValueH.Text.PadLeft(8, '0')) > 0)
                     {
@@ -1193,7 +1193,7 @@ namespace LorriTro
             // 搭載vCardFROM半角数値チェック
             if (!string.Empty.Equals(this.TxtVCardMemL.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCardMemL.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtVCardMemL.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1209,7 +1209,7 @@ namespace LorriTro
             // 搭載vCardTO半角数値チェック
             if (!string.Empty.Equals(this.TxtVCardMemH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCardMemH.Text) == false)
+                if (CommUtility.CheckOnlyNum(this.TxtVCardMemH.Text) == false)
                 {
                     if (focusControl.Equals(string.Empty))
                     {
@@ -1225,8 +1225,8 @@ namespace LorriTro
             // 搭載vCardFROMTO整合性チェック
             if (!string.Empty.Equals(this.TxtVCardMemL.Text) && !string.Empty.Equals(this.TxtVCardMemH.Text))
             {
-                if (LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCardMemL.Text)
-                    && LorriTro.Com.IBCommon.CheckOnlyNum(this.TxtVCardMemH.Text))
+                if (CommUtility.CheckOnlyNum(this.TxtVCardMemL.Text)
+                    && CommUtility.CheckOnlyNum(this.TxtVCardMemH.Text))
                 {
                     if (this.TxtVCardMemL.Text.PadLeft(20, '0').CompareTo(this.TxtVCardMemH.Text.PadLeft(20, '0')) > 0)
                     {

@@ -198,7 +198,7 @@ namespace LorriTro
             try
             {
                 DepartmentsServiceReference.DepartmentsServiceSoapClient departNode = new DeptService();
-                string departCode = null;
+                DepartmentsServiceReference.CyroRia047SearchData departCode = null;
                 // ログインユーザの所属部署とその下の階層の部署リストを取得する
                 int depType = 0;
                 Response res = XmlUtility.DeserializeObject(departNode.GetDeptData(departCode, depType)) as Response;

@@ -705,7 +705,7 @@ namespace LorriTro
 
             // アップグレート元管理Noが入力された場合、数字以外を含むときはエラーとする。
             if (!string.Empty.Equals(this.TxtUpdateOriginalNumber.Text) &&
-                !IBCommon.CheckOnlyNum(this.TxtUpdateOriginalNumber.Text))
+                !CommUtility.CheckOnlyNum(this.TxtUpdateOriginalNumber.Text))
             {
                 if (focusObjecName.Equals(string.Empty))
                 {
@@ -722,7 +722,7 @@ namespace LorriTro
             // Same digits-only rule as above, for the licence management number, whose box allows
             // up to 19 characters.
             if (!string.Empty.Equals(this.TxtLicenceManagementNumber.Text) &&
-                !IBCommon.CheckOnlyNum(this.TxtLicenceManagementNumber.Text))
+                !CommUtility.CheckOnlyNum(this.TxtLicenceManagementNumber.Text))
             {
                 if (focusObjecName.Equals(string.Empty))
                 {
@@ -740,7 +740,7 @@ namespace LorriTro
             {
                 // When the start and end are out of order, both pickers are marked, but focus goes
                 // to the end picker.
-                if (IBCommon.CheckContextDate(this.DtpApplicationDateStart.Value, this.DtpApplicationDateEnd.Value) == false)
+                if (CommUtility.CheckContextDate(this.DtpApplicationDateStart.Value, this.DtpApplicationDateEnd.Value) == false)
                 {
                     if (focusObjecName.Equals(string.Empty))
                     {
@@ -756,7 +756,7 @@ namespace LorriTro
             // The low and high counts are each checked for digits first. The order check below
             // runs only when both pass, so a non-numeric box never also gets a range error.
             if (!string.Empty.Equals(this.TxtLicenceCountL.Text) &&
-                !IBCommon.CheckOnlyNum(this.TxtLicenceCountL.Text))
+                !CommUtility.CheckOnlyNum(this.TxtLicenceCountL.Text))
             {
                 if (focusObjecName.Equals(string.Empty))
                 {
@@ -768,7 +768,7 @@ namespace LorriTro
             }
 
             if (!string.Empty.Equals(this.TxtLicenceCountH.Text) &&
-                !IBCommon.CheckOnlyNum(this.TxtLicenceCountH.Text))
+                !CommUtility.CheckOnlyNum(this.TxtLicenceCountH.Text))
             {
                 if (focusObjecName.Equals(string.Empty))
                 {
@@ -785,8 +785,8 @@ namespace LorriTro
             // MaxLength of 8. Equal values pass.
             if (!string.Empty.Equals(this.TxtLicenceCountL.Text) &&
                 !string.Empty.Equals(this.TxtLicenceCountH.Text) &&
-                IBCommon.CheckOnlyNum(this.TxtLicenceCountL.Text) &&
-                IBCommon.CheckOnlyNum(this.TxtLicenceCountH.Text))
+                CommUtility.CheckOnlyNum(this.TxtLicenceCountL.Text) &&
+                CommUtility.CheckOnlyNum(this.TxtLicenceCountH.Text))
             {
                 //入力チェック
                 if(TxtLicenceCountL.Text.PadLeft(8, '0').CompareTo(TxtLicenceCountH.Text.PadLeft(8, '0')) > 0)
@@ -805,7 +805,7 @@ namespace LorriTro
 
             // Same digits-only rule as the count boxes, for the low and high price.
             if (!string.Empty.Equals(this.TxtValueL.Text) &&
-                !IBCommon.CheckOnlyNum(this.TxtValueL.Text))
+                !CommUtility.CheckOnlyNum(this.TxtValueL.Text))
             {
                 if (focusObjecName.Equals(string.Empty))
                 {
@@ -817,7 +817,7 @@ namespace LorriTro
             }
 
             if (!string.Empty.Equals(this.TxtValueH.Text) &&
-                !IBCommon.CheckOnlyNum(this.TxtValueH.Text))
+                !CommUtility.CheckOnlyNum(this.TxtValueH.Text))
             {
                 if (focusObjecName.Equals(string.Empty))
                 {
@@ -832,8 +832,8 @@ namespace LorriTro
             // MaxLength 8, so no digit string is longer than the padding.
             if (!string.Empty.Equals(this.TxtValueL.Text) &&
                 !string.Empty.Equals(this.TxtValueH.Text) &&
-                IBCommon.CheckOnlyNum(this.TxtValueL.Text) &&
-                IBCommon.CheckOnlyNum(this.TxtValueH.Text))
+                CommUtility.CheckOnlyNum(this.TxtValueL.Text) &&
+                CommUtility.CheckOnlyNum(this.TxtValueH.Text))
             {
                 //入力チェック
                 if (TxtValueL.Text.PadLeft(8, '0').CompareTo(TxtValueH.Text.PadLeft(8, '0')) > 0)
@@ -853,7 +853,7 @@ namespace LorriTro
             if (this.DtpUseLimitStart.Checked == true
                 && this.DtpUseLimitEnd.Checked == true)
             {
-                if (IBCommon.CheckContextDate(this.DtpUseLimitStart.Value, this.DtpUseLimitEnd.Value) == false)
+                if (CommUtility.CheckContextDate(this.DtpUseLimitStart.Value, this.DtpUseLimitEnd.Value) == false)
                 {
                     if (focusObjecName.Equals(string.Empty))
                     {
@@ -869,7 +869,7 @@ namespace LorriTro
             if (this.DtpIntroductoryDateStrat.Checked == true
                 && this.DtpIntroductoryDateEnd.Checked == true)
             {
-                if (IBCommon.CheckContextDate(this.DtpIntroductoryDateStrat.Value, this.DtpIntroductoryDateEnd.Value) == false)
+                if (CommUtility.CheckContextDate(this.DtpIntroductoryDateStrat.Value, this.DtpIntroductoryDateEnd.Value) == false)
                 {
                     if (focusObjecName.Equals(string.Empty))
                     {
@@ -887,7 +887,7 @@ namespace LorriTro
             if (this.DtpStartUpDate.Checked == true
                 && this.DtpEndUpDate.Checked == true)
             {
-                if (IBCommon.CheckContextDate(this.DtpStartUpDate.Value, this.DtpEndUpDate.Value) == false)
+                if (CommUtility.CheckContextDate(this.DtpStartUpDate.Value, this.DtpEndUpDate.Value) == false)
                 {
                     if (focusObjecName.Equals(string.Empty))
                     {

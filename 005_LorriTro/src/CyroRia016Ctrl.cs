@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Tbl0009Data = LorriTro.Com.Bean.Tbl0009Data;
+using CyroRia016SearchData = LorriTro.SoftGroupServiceReference.CyroRia016SearchData;
 
 namespace LorriTro
 {

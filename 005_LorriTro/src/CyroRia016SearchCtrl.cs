@@ -5,6 +5,8 @@ using LorriTro.Common;
 using LorriTro.SoftGroupServiceReference;
 using System;
 using System.Windows.Forms;
+using CyroRia016SearchData = LorriTro.SoftGroupServiceReference.CyroRia016SearchData;
+using Tbl0009Data = LorriTro.Com.Bean.Tbl0009Data;
 
 namespace LorriTro
 {
@@ -147,7 +149,7 @@ namespace LorriTro
 			{
 				// The range is compared only when both ends are checked, so a single open-ended
 				// bound always passes.
-				if ( !IBCommon.CheckContextDate(DtpUpdateTimeS.Value, DtpUpdateTimeE.Value) )
+				if ( !CommUtility.CheckContextDate(DtpUpdateTimeS.Value, DtpUpdateTimeE.Value) )
 				{
 					//複数カラムチェック
 					string msg = Resource.MSG_00051E.FormatSelf(Resource.IBITM_COM_00032);

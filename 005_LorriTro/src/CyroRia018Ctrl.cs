@@ -9,6 +9,8 @@ using LorriTro.Com.Sql;
 using LorriTro.Common;
 using LorriTro.MasterInfoServiceReference;
 using LorriTro.SoftwareServiceReference;
+using CyroRia018SearchData = LorriTro.SoftwareServiceReference.CyroRia018SearchData;
+using Tbl0008Data = LorriTro.Com.Bean.Tbl0008Data;
 
 namespace LorriTro
 {

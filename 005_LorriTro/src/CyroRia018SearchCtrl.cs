@@ -6,6 +6,7 @@ using LorriTro.Com.Function;
 using LorriTro.Common;
 using LorriTro.SoftwareServiceReference;
 using LorriTro.Com.Bean;
+using CyroRia018SearchData = LorriTro.SoftwareServiceReference.CyroRia018SearchData;
 
 namespace LorriTro
 {
@@ -82,7 +83,7 @@ namespace LorriTro
             // ①入力チェック
             if (DtpStartUpdate.Checked && DtpEndUpdate.Checked)
             {
-                if (!IBCommon.CheckContextDate(DtpStartUpdate.Value, DtpEndUpdate.Value))
+                if (!CommUtility.CheckContextDate(DtpStartUpdate.Value, DtpEndUpdate.Value))
                 {
                     string message = Resource.MSG_00051E.FormatSelf(Resource.IBITM_COM_00032);
                     inputCheckProvider.SetError(DtpStartUpdate, message);

@@ -7,6 +7,7 @@ using LorriTro.Common;
 using System.Collections.Generic;
 using System.Linq;
 using LorriTro.NoEntryListServiceReference;
+using CyroRia020SearchData = LorriTro.NoEntryListServiceReference.CyroRia020SearchData;
 
 namespace LorriTro
 {

@@ -7,6 +7,7 @@ using LorriTro.Com.Bean;
 using LorriTro.Com.Function;
 using LorriTro.Common;
 using LorriTro.FraudDetectionManagementServiceReference;
+using CyroRia023SearchData = LorriTro.FraudDetectionManagementServiceReference.CyroRia023SearchData;
 
 namespace LorriTro
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using LorriTro;
 using LorriTro.Com;
 using LorriTro.Com.Bean;
-using LorriTro.Com.Parametor;
 using LorriTro.Common;
 
 namespace LorriTro

@@ -387,7 +387,7 @@ namespace LorriTro
             this.ep.SetError(this.DateLastDateE, string.Empty);
 
             //有効期間開始日（開始日）、有効期間開始日（終了日）
-            if (this.DateStartDateS.Checked && this.DateStartDateE.Checked && !IBCommon.CheckContextDate(this.DateStartDateS.Value, this.DateStartDateE.Value))
+            if (this.DateStartDateS.Checked && this.DateStartDateE.Checked && !CommUtility.CheckContextDate(this.DateStartDateS.Value, this.DateStartDateE.Value))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -402,7 +402,7 @@ namespace LorriTro
             }
 
             //有効期間終了日（開始日）、有効期間終了日（終了日）
-            if (this.DateEndDateS.Checked && this.DateEndDateE.Checked && !IBCommon.CheckContextDate(this.DateEndDateS.Value, this.DateEndDateE.Value))
+            if (this.DateEndDateS.Checked && this.DateEndDateE.Checked && !CommUtility.CheckContextDate(this.DateEndDateS.Value, this.DateEndDateE.Value))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -415,7 +415,7 @@ namespace LorriTro
             }
 
             //新規登録日時（開始日）、新規登録日時（終了日）
-            if (this.DateAddDateTimeS.Checked && this.DateAddDateTimeE.Checked && !IBCommon.CheckContextDate(this.DateAddDateTimeS.Value, this.DateAddDateTimeE.Value))
+            if (this.DateAddDateTimeS.Checked && this.DateAddDateTimeE.Checked && !CommUtility.CheckContextDate(this.DateAddDateTimeS.Value, this.DateAddDateTimeE.Value))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -428,7 +428,7 @@ namespace LorriTro
             }
 
             //利用申請日時（開始日）、利用申請日時（終了日）
-            if (this.DateRequestDateTimeS.Checked && this.DateRequestDateTimeE.Checked && !IBCommon.CheckContextDate(this.DateRequestDateTimeS.Value, this.DateRequestDateTimeE.Value))
+            if (this.DateRequestDateTimeS.Checked && this.DateRequestDateTimeE.Checked && !CommUtility.CheckContextDate(this.DateRequestDateTimeS.Value, this.DateRequestDateTimeE.Value))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -441,7 +441,7 @@ namespace LorriTro
             }
 
             //承認日時（開始日）、承認日時（終了日）
-            if (this.DateAcceptDateTimeS.Checked && this.DateAcceptDateTimeE.Checked && !IBCommon.CheckContextDate(this.DateAcceptDateTimeS.Value, this.DateAcceptDateTimeE.Value))
+            if (this.DateAcceptDateTimeS.Checked && this.DateAcceptDateTimeE.Checked && !CommUtility.CheckContextDate(this.DateAcceptDateTimeS.Value, this.DateAcceptDateTimeE.Value))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -454,7 +454,7 @@ namespace LorriTro
             }
 
             //最終検知日（開始日）、最終検知日（終了日）
-            if (this.DateLastDateS.Checked && this.DateLastDateE.Checked && !IBCommon.CheckContextDate(this.DateLastDateS.Value, this.DateLastDateE.Value))
+            if (this.DateLastDateS.Checked && this.DateLastDateE.Checked && !CommUtility.CheckContextDate(this.DateLastDateS.Value, this.DateLastDateE.Value))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -467,7 +467,7 @@ namespace LorriTro
             }
 
             //平均消費電力1
-            if (!string.Empty.Equals(this.TxtPowerConsumption1.Text) && !IBCommon.CheckOnlyNum(this.TxtPowerConsumption1.Text))
+            if (!string.Empty.Equals(this.TxtPowerConsumption1.Text) && !CommUtility.CheckOnlyNum(this.TxtPowerConsumption1.Text))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -478,7 +478,7 @@ namespace LorriTro
                 this.ep.SetError(this.TxtPowerConsumption1, Resource.MSG_00079E.FormatSelf(this.LblPowerConsumption.Text));
             }
             //平均消費電力2
-            if (!string.Empty.Equals(this.TxtPowerConsumption2.Text) && !IBCommon.CheckOnlyNum(this.TxtPowerConsumption2.Text))
+            if (!string.Empty.Equals(this.TxtPowerConsumption2.Text) && !CommUtility.CheckOnlyNum(this.TxtPowerConsumption2.Text))
             {
                 if (ErrorControlName.Equals(string.Empty))
                 {
@@ -491,8 +491,8 @@ namespace LorriTro
             //平均消費電力1、平均消費電力2
             if (!string.Empty.Equals(this.TxtPowerConsumption1.Text)
                 && !string.Empty.Equals(this.TxtPowerConsumption2.Text)
-                && IBCommon.CheckOnlyNum(this.TxtPowerConsumption1.Text)
-                && IBCommon.CheckOnlyNum(this.TxtPowerConsumption2.Text)
+                && CommUtility.CheckOnlyNum(this.TxtPowerConsumption1.Text)
+                && CommUtility.CheckOnlyNum(this.TxtPowerConsumption2.Text)
                 && this.TxtPowerConsumption1.Text.PadLeft(5, '0').CompareTo(this.TxtPowerConsumption2.Text.PadLeft(5, '0')) > 0)
             {
                 if (ErrorControlName.Equals(string.Empty))

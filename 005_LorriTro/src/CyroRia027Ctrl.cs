@@ -13,6 +13,7 @@ using LorriTro.Com.Sql;
 using LorriTro.Common;
 using LorriTro.DepartmentsServiceReference;
 using LorriTro.UserManageServiceReference;
+using CyroRia027SearchData = LorriTro.UserManageServiceReference.CyroRia027SearchData;
 
 namespace LorriTro
 {

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LorriTro.UserManageServiceReference;
+using CyroRia027SearchData = LorriTro.UserManageServiceReference.CyroRia027SearchData;
 
 namespace LorriTro
 {
@@ -169,7 +170,7 @@ namespace LorriTro
 
             // The order is checked only when both pickers are ticked. An unticked end date leaves
             // the range open, so it is never an error.
-            if (DtpUpdateStart.Checked && DtpUpdateEnd.Checked && !IBCommon.CheckContextDate(DtpUpdateStart.Value, DtpUpdateEnd.Value))
+            if (DtpUpdateStart.Checked && DtpUpdateEnd.Checked && !CommUtility.CheckContextDate(DtpUpdateStart.Value, DtpUpdateEnd.Value))
             {
                 //日時が大小関係異常
                 errorFocousdName = DtpUpdateEnd.Name;

@@ -12,6 +12,7 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text;
 using System.Windows.Forms;
+using UserData = LorriTro.UserManagementServiceReference.UserData;
 
 namespace LorriTro
 {
@@ -97,7 +98,7 @@ namespace LorriTro
             try
             {
                 // マスタ情報取得
-                Response rs = Function.XmlUtility.DeserializeObject(client.GetMasterData()) as Response;
+                Response rs = XmlUtility.DeserializeObject(client.GetMasterData()) as Response;
                 if (rs.Code == 0)
                 {
                     roleData = (rs.Data as MasterResultData).Tbl0027Data;
@@ -242,7 +243,7 @@ namespace LorriTro
         {
             try
             {
-                Response rs = Function.XmlUtility.DeserializeObject(client.CheckLoginID(UserData)) as Response;
+                Response rs = XmlUtility.DeserializeObject(client.CheckLoginID(UserData)) as Response;
 
                 if (rs.Code == 0)
                 {
@@ -293,7 +294,7 @@ namespace LorriTro
             try
             {
                 // ユーザ情報追加
-                Response rs = Function.XmlUtility.DeserializeObject(client.Add(UserData)) as Response;
+                Response rs = XmlUtility.DeserializeObject(client.Add(UserData)) as Response;
 
                 if (rs.Code == 0)
                 {
@@ -336,7 +337,7 @@ namespace LorriTro
             try
             {
                 // ユーザ情報更新
-                Response rs = Function.XmlUtility.DeserializeObject(client.Update(UserData)) as Response;
+                Response rs = XmlUtility.DeserializeObject(client.Update(UserData)) as Response;
 
                 if (rs.Code == 0)
                 {

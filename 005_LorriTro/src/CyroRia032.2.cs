@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Com = LorriTro.Com.Function;
+using Tbl0001Data = LorriTro.AssetRegistServiceReference.Tbl0001Data;
 
 namespace LorriTro
 {

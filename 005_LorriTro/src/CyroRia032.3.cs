@@ -9,7 +9,6 @@ using LorriTro.Com;
 using LorriTro.Common;
 using LorriTro.Com.Bean;
 using LorriTro.Com.Function;
-using LorriTro.OperationLogRegistServiceReference;
 
 namespace LorriTro
 {

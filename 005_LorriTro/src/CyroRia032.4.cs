@@ -145,7 +145,7 @@ namespace LorriTro
             // single-byte only.
             if (!TxtPCName.Text.Trim().Equals(string.Empty))
             {
-                if (!IBCommon.CheckOnlyByte(this.TxtPCName.Text))
+                if (!CommUtility.CheckOnlyByte(this.TxtPCName.Text))
                 {
                     if (_errCtrlName.Equals(string.Empty))
                     {
@@ -160,7 +160,7 @@ namespace LorriTro
             // 取得タブ
             if (DtpStartDate.Checked && DtpEndDate.Checked)
             {
-                if (!IBCommon.CheckContextDate(DtpStartDate.Value, DtpEndDate.Value))
+                if (!CommUtility.CheckContextDate(DtpStartDate.Value, DtpEndDate.Value))
                 {
                     if (_errCtrlName.Equals(string.Empty))
                     {
@@ -177,7 +177,7 @@ namespace LorriTro
             }
 
             // The amount fields are optional. Only non-empty text is checked for digits.
-            if (!TxtFirstPayment.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtFirstPayment.Text))
+            if (!TxtFirstPayment.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtFirstPayment.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -188,7 +188,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtFirstPayment, Resource.MSG_00079E.FormatSelf(this.LblFirstPayment.Text));
             }
 
-            if (!TxtDuty.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtDuty.Text))
+            if (!TxtDuty.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtDuty.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -199,7 +199,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtDuty, Resource.MSG_00079E.FormatSelf(this.LblDuty.Text));
             }
 
-            if (!TxtNegotiationAmount.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtNegotiationAmount.Text))
+            if (!TxtNegotiationAmount.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtNegotiationAmount.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -210,7 +210,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtNegotiationAmount, Resource.MSG_00079E.FormatSelf(this.LblNegotiationAmount.Text));
             }
 
-            if (!TxtDiscount.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtDiscount.Text))
+            if (!TxtDiscount.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtDiscount.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -221,7 +221,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtDiscount, Resource.MSG_00079E.FormatSelf(this.LblDiscount.Text));
             }
 
-            if (!TxtDeclaredValue.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtDeclaredValue.Text))
+            if (!TxtDeclaredValue.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtDeclaredValue.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -233,7 +233,7 @@ namespace LorriTro
             }
 
             // 整備費チェック
-            if (!TxtMaintenanceCost1.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtMaintenanceCost1.Text))
+            if (!TxtMaintenanceCost1.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtMaintenanceCost1.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -244,7 +244,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtMaintenanceCost1, Resource.MSG_00079E.FormatSelf(LblMaintenanceCost1.Text));
             }
 
-            if (!TxtMaintenanceCost2.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtMaintenanceCost2.Text))
+            if (!TxtMaintenanceCost2.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtMaintenanceCost2.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -255,7 +255,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtMaintenanceCost2, Resource.MSG_00079E.FormatSelf(LblMaintenanceCost2.Text));
             }
 
-            if (!TxtMaintenanceCost3.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtMaintenanceCost3.Text))
+            if (!TxtMaintenanceCost3.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtMaintenanceCost3.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {
@@ -266,7 +266,7 @@ namespace LorriTro
                 errInputCheck.SetError(this.TxtMaintenanceCost3, Resource.MSG_00079E.FormatSelf(LblMaintenanceCost3.Text));
             }
 
-            if (!TxtMaintenanceCost4.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtMaintenanceCost4.Text))
+            if (!TxtMaintenanceCost4.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtMaintenanceCost4.Text))
             {
                 if (_errCtrlName.Equals(string.Empty))
                 {

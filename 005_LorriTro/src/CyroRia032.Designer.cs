@@ -3,14 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ServiceModel;
-using LorriTro.BusinessManager;
-using LorriTro.BusinessManager.Operation.GeneralManager;
-using LorriTro.BusinessManager.Operation.GeneralManager.GeneralManagerBody;
-using LorriTro.BusinessManager.Operation.Message;
 using LorriTro.Com;
-using LorriTro.Com.Data;
-using LorriTro.Form.Common;
-using LorriTro.Common.Enumerator;
 
 namespace LorriTro
 {

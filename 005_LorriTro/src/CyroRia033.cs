@@ -9,6 +9,7 @@ namespace LorriTro
     using System.Windows.Forms;
     using System.ServiceModel;
     using System.Text.RegularExpressions;
+    using Tbl0002Data = LorriTro.NetWorkCardRegistServiceReference.Tbl0002Data;
 
     /// <summary>
     /// ネットワークカード登録
@@ -330,7 +331,7 @@ namespace LorriTro
 
             // CheckOnlyByte runs only on non-empty input, so an empty address gets just the
             // required-field message and not a second format error.
-            if (!this.TxtMacAddress.Text.Equals(string.Empty) && !IBCommon.CheckOnlyByte(this.TxtMacAddress.Text))
+            if (!this.TxtMacAddress.Text.Equals(string.Empty) && !CommUtility.CheckOnlyByte(this.TxtMacAddress.Text))
             {
                 message += Resource.MSG_00080E.FormatSelf(LblMacAddress.Text) + "\n";
                 this.errInputCheck.SetError(this.TxtMacAddress, Resource.MSG_00055E.FormatSelf(LblMacAddress.Text));
@@ -360,7 +361,7 @@ namespace LorriTro
             // Date checks apply only to pickers whose check box is ticked; an unticked picker
             // means "no date", and FormDataToBean leaves that date unset.
             if (this.DateStartDate.Checked && this.DateEndDate.Checked
-                && !IBCommon.CheckContextDate(this.DateStartDate.Value, this.DateEndDate.Value))
+                && !CommUtility.CheckContextDate(this.DateStartDate.Value, this.DateEndDate.Value))
             {
                 if (fcstr.Equals(string.Empty))
                 {
@@ -397,7 +398,7 @@ namespace LorriTro
             // The end date must not be before today. This runs only when both ends are set, so a
             // one-sided period reports only the missing-end error.
             if (this.DateEndDate.Checked && this.DateStartDate.Checked
-                && !IBCommon.CheckContextDate(DateTime.Today, this.DateEndDate.Value))
+                && !CommUtility.CheckContextDate(DateTime.Today, this.DateEndDate.Value))
             {
                 if (fcstr.Equals(string.Empty))
                 {
@@ -498,7 +499,7 @@ namespace LorriTro
                 if (!string.IsNullOrEmpty(this.TxtAssetNumber.Text))
                 {
                     NetWorkCardRegistServiceSoapClient service = new NetWorkCardRegistServiceSoapClient();
-                    string xmlCheckAssetNumber = service.CheckAssetNumber(this.TxtAssetNumber.Text.Trim());
+                    byte[] xmlCheckAssetNumber = service.CheckAssetNumber(this.TxtAssetNumber.Text.Trim());
                     Response responseCheckAssetNumber = XmlUtility.DeserializeObject(xmlCheckAssetNumber) as Response;
                     if (responseCheckAssetNumber.Data.ToString().Equals("-1"))
                     {
@@ -507,7 +508,7 @@ namespace LorriTro
                         return;
                     }
 
-                    string xmlGetAllocationIdByAssetNumberResponse = service.GetAllocationIdByAssetNumber(this.TxtAssetNumber.Text.Trim());
+                    byte[] xmlGetAllocationIdByAssetNumberResponse = service.GetAllocationIdByAssetNumber(this.TxtAssetNumber.Text.Trim());
                     Response GetAllocationIdByAssetNumberResponse = XmlUtility.DeserializeObject(xmlGetAllocationIdByAssetNumberResponse) as Response;
                     if (GetAllocationIdByAssetNumberResponse.Data.ToString().Equals("2"))
                     {
@@ -530,7 +531,7 @@ namespace LorriTro
                 if (this.mintOperationMode == 0)
                 {
                     NetWorkCardRegistServiceSoapClient todo = new NetWorkCardRegistServiceSoapClient();
-                    string xmlmacAddress = todo.CheckMacAddress(this.TxtMacAddress.Text.Trim());
+                    byte[] xmlmacAddress = todo.CheckMacAddress(this.TxtMacAddress.Text.Trim());
                     Response responsemacAddressData = XmlUtility.DeserializeObject(xmlmacAddress) as Response;
                     // Code 1 is a service-side failure, which is treated as a registration error,
                     // not as a duplicate.
@@ -555,7 +556,7 @@ namespace LorriTro
                     Tbl0002Data assetData = this.FormDataToBean();
 
                     NetWorkCardRegistServiceSoapClient service = new NetWorkCardRegistServiceSoapClient();
-                    string xmlAdd = service.Add(assetData);
+                    byte[] xmlAdd = service.Add(assetData);
                     Response responseAdd = XmlUtility.DeserializeObject(xmlAdd) as Response;
                     if (responseAdd.Code == 0)
                         {
@@ -577,7 +578,7 @@ namespace LorriTro
                     Tbl0002Data assetData = this.FormDataToBean();
 
                     NetWorkCardRegistServiceSoapClient service = new NetWorkCardRegistServiceSoapClient();
-                    string xmlUpdate = service.Update(assetData);
+                    byte[] xmlUpdate = service.Update(assetData);
                     Response responseUpdate = XmlUtility.DeserializeObject(xmlUpdate) as Response;
                         if (responseUpdate.Code == 0)
                         {

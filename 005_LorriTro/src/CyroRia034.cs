@@ -830,7 +830,7 @@ namespace LorriTro
 
             // The licence key and number fields are only format-checked when filled in, so leaving
             // them empty is allowed.
-            if (!TxtLicenceKey.Text.Equals(string.Empty) && !IBCommon.CheckOnlyByte(TxtLicenceKey.Text))
+            if (!TxtLicenceKey.Text.Equals(string.Empty) && !CommUtility.CheckOnlyByte(TxtLicenceKey.Text))
             {
                 if (focusTargetName.Equals(string.Empty))
                 {
@@ -840,7 +840,7 @@ namespace LorriTro
                 this.errInputCheck.SetError(this.TxtLicenceKey, Resource.MSG_00080E.FormatSelf(LblLicenceKey.Text));
             }
 
-            if (!TxtUpdateOriginalNumber.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtUpdateOriginalNumber.Text))
+            if (!TxtUpdateOriginalNumber.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtUpdateOriginalNumber.Text))
             {
                 if (focusTargetName.Equals(string.Empty))
                 {
@@ -850,7 +850,7 @@ namespace LorriTro
                 this.errInputCheck.SetError(this.TxtUpdateOriginalNumber, Resource.MSG_00079E.FormatSelf(LblUpdateOriginalNumber.Text));
             }
 
-            if (!TxtValue.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtValue.Text))
+            if (!TxtValue.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtValue.Text))
             {
                 if (focusTargetName.Equals(string.Empty))
                 {
@@ -860,7 +860,7 @@ namespace LorriTro
                 this.errInputCheck.SetError(this.TxtValue, Resource.MSG_00079E.FormatSelf(LblValue.Text));
             }
 
-            if (!TxtLicenceCount.Text.Equals(string.Empty) && !IBCommon.CheckOnlyNum(TxtLicenceCount.Text))
+            if (!TxtLicenceCount.Text.Equals(string.Empty) && !CommUtility.CheckOnlyNum(TxtLicenceCount.Text))
             {
                 if (focusTargetName.Equals(string.Empty))
                 {

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Tbl0008Data = LorriTro.Com.Bean.Tbl0008Data;
+using CyroRia018SearchData = LorriTro.SoftwareServiceReference.CyroRia018SearchData;
 
 namespace LorriTro
 {

@@ -10,6 +10,7 @@ namespace LorriTro
     using LorriTro.Common;
     using LorriTro.DepartmentsServiceReference;
     using LorriTro.Properties;
+    using CyroRia047SearchData = LorriTro.DepartmentsServiceReference.CyroRia047SearchData;
 
     /// <summary>
     /// 部署選択画面

@@ -180,7 +180,7 @@ namespace LorriTro
             try
             {
                 DepartmentsServiceSoapClient client = new DepartmentsServiceSoapClient();
-                string keyStr = null;
+                DepartmentsServiceReference.CyroRia047SearchData keyStr = null;
                 // A null key and page 0 are sent to request the department data without a filter
                 // or page.
                 int pageNoVal = 0;

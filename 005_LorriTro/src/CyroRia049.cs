@@ -12,6 +12,8 @@ using LorriTro.Com.Function;
 using LorriTro.Common;
 using LorriTro.MasterInfoServiceReference;
 using LorriTro.DepartmentsServiceReference;
+using Tbl0001Data = LorriTro.Com.Bean.Tbl0001Data;
+using CyroRia008SearchData = LorriTro.AssetManagementServiceReference.CyroRia008SearchData;
 
 namespace LorriTro
 {

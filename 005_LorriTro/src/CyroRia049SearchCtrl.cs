@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Windows.Forms;
+using CyroRia008SearchData = LorriTro.AssetManagementServiceReference.CyroRia008SearchData;
 
 namespace LorriTro
 {

@@ -12,6 +12,7 @@ using LorriTro.Com.Function;
 using LorriTro.Common;
 using LorriTro.Properties;
 using LorriTro.SoftGroupServiceReference;
+using CyroRia016SearchData = LorriTro.SoftGroupServiceReference.CyroRia016SearchData;
 
 namespace LorriTro
 {

@@ -9,6 +9,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
+using CyroRia018SearchData = LorriTro.SoftwareServiceReference.CyroRia018SearchData;
+using Tbl0008Data = LorriTro.Com.Bean.Tbl0008Data;
 
 namespace LorriTro
 {

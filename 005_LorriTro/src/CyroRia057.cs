@@ -6,6 +6,8 @@ using LorriTro.Com.Bean;
 using LorriTro.Com.Function;
 using LorriTro.Common;
 using LorriTro.LocationServiceReference;
+using Tbl0005Data = LorriTro.Com.Bean.Tbl0005Data;
+using PelteVanSearchData = LorriTro.LocationServiceReference.PelteVanSearchData;
 
 namespace LorriTro
 {
@@ -315,7 +317,7 @@ namespace LorriTro
             // passes.
             if (this.Form025SearchCtrl.DtpLastUpdateTimeS.Checked && this.Form025SearchCtrl.DtpLastUpdateTimeE.Checked)
             {
-                if (!IBCommon.CheckContextDate(this.Form025SearchCtrl.DtpLastUpdateTimeS.Value, this.Form025SearchCtrl.DtpLastUpdateTimeE.Value))
+                if (!CommUtility.CheckContextDate(this.Form025SearchCtrl.DtpLastUpdateTimeS.Value, this.Form025SearchCtrl.DtpLastUpdateTimeE.Value))
                 {
                     if (firstErr.Equals(string.Empty))
                     {

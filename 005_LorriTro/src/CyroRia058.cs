@@ -6,6 +6,7 @@ using LorriTro.AssetLicenceServiceReference;
 using LorriTro.Com;
 using LorriTro.Com.Function;
 using LorriTro.Com.Bean;
+using CyroRia058SearchData = LorriTro.AssetLicenceServiceReference.CyroRia058SearchData;
 
 namespace LorriTro
 {

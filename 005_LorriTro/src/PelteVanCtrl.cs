@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Tbl0005Data = LorriTro.Com.Bean.Tbl0005Data;
+using PelteVanSearchData = LorriTro.LocationServiceReference.PelteVanSearchData;
 
 namespace LorriTro
 {

@@ -446,7 +446,7 @@ namespace LorriTro
 
             // 更新日時の前後関係チェック
             if (this.DtpLastUpdateTimeS.Checked && this.DtpLastUpdateTimeE.Checked
-                && !IBCommon.CheckContextDate(this.DtpLastUpdateTimeS.Value, this.DtpLastUpdateTimeE.Value))
+                && !CommUtility.CheckContextDate(this.DtpLastUpdateTimeS.Value, this.DtpLastUpdateTimeE.Value))
             {
                 // Only the first failing check sets the control to focus, so with both checks
                 // failing the end picker gets focus, not the English name box; keep this guard if

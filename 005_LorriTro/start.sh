@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Starts the LorriTro client (005): the environment and stand-ins of stubs/env.sh, then LorriTro.exe
+# from the repository root (Setting/Settings.ini names the import batches relative to it).
+# Without a display it runs inside xvfb-run.
+cd "$(dirname "$0")/.."
+. stubs/env.sh
+exe=005_LorriTro/bin/Debug/LorriTro.exe
+[ -f "$exe" ] || dotnet build 005_LorriTro/LorriTro.csproj -nologo -v q -clp:ErrorsOnly || exit 1
+if [ -n "${DISPLAY:-}" ]; then exec mono "$exe" "$@"; else exec xvfb-run -a mono "$exe" "$@"; fi

@@ -444,9 +444,9 @@ namespace LorriTro
             SysLog.Debug("Index:" + this.CmbImportType.SelectedIndex);
 
             Process proc = new Process();
-            // The path is wrapped in quotes so a program path with spaces is taken as a single
-            // file name.
-            proc.StartInfo.FileName = "\"" + this.CmbImportType.SelectedValue.ToString() + "\"";
+            // FileName is the program path itself (Process quotes it in the command line; quotes inside
+            // FileName are taken as part of the name where the runtime does not strip them).
+            proc.StartInfo.FileName = this.CmbImportType.SelectedValue.ToString();
             proc.StartInfo.UseShellExecute = false;
             proc.StartInfo.RedirectStandardOutput = true;
             proc.StartInfo.RedirectStandardInput = false;

@@ -16,6 +16,8 @@ namespace LorriTro
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 画面はサービスを同期呼出しで待つため、UI スレッドに同期コンテキストを置かない
+            // （置くと Mono の Web サービス呼出しの完了通知が待機中の UI スレッドに回され、タイムアウトまで止まる）
             WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new FrmMain());
         }

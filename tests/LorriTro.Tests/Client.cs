@@ -106,6 +106,17 @@ namespace LorriTro.Tests
         /// <summary>Queues a step for the next open form of type T.</summary>
         public void When<T>(Action<T> step) where T : Form => steps.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(T), f => step((T)f)));
 
+        /// <summary>
+        /// Answers the next file dialog with this path as a user types it and presses Save (Mono's
+        /// FileDialog shows its own form, CommonDialog.DialogForm, whose owner is the dialog).
+        /// </summary>
+        public void SaveAs(string path) => steps.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(CommonDialog).GetNestedType("DialogForm", Any), f =>
+        {
+            object dialog = Get<object>(f, "owner");
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+        }));
+
         /// <summary>Starts the program (FrmMain.Show runs Load, which signs in first) after queueing the login steps.</summary>
         public void Start(string loginID, string password)
         {

@@ -2,7 +2,6 @@
 // 005 クライアントが呼ぶ SOAP サービス（サーバーはリポジトリに無い）を HttpListener で受け、
 // SQL Server スタンドインのデータベースに対して処理を行う。
 using System;
-using System.IO;
 
 namespace LorriTroServices.Host
 {
@@ -22,28 +21,25 @@ namespace LorriTroServices.Host
         private const string DEFAULT_CONNECTION = "Data Source=127.0.0.1,14330;Initial Catalog=LorriTro;User ID=sa;Password=sa";
 
         /// <summary>
-        /// 引数: [--prefix http://127.0.0.1:8733/] [--connection 接続文字列] [--schema LorriTroServices.sql]
+        /// 引数: [--prefix http://127.0.0.1:8733/] [--connection 接続文字列]
         /// </summary>
         public static int Main(string[] args)
         {
             string prefix = DEFAULT_PREFIX;
             string connection = DEFAULT_CONNECTION;
-            string schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LorriTroServices.sql");
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 switch (args[i])
                 {
                     case "--prefix": prefix = args[i + 1]; break;
                     case "--connection": connection = args[i + 1]; break;
-                    case "--schema": schema = args[i + 1]; break;
                     default:
-                        Console.Error.WriteLine("usage: LorriTroServices.exe [--prefix URL] [--connection STRING] [--schema FILE]");
+                        Console.Error.WriteLine("usage: LorriTroServices.exe [--prefix URL] [--connection STRING]");
                         return 2;
                 }
             }
 
             Database.ConnectionString = connection;
-            Database.EnsureSchema(schema);
             new SoapHost(prefix).Run();
             return 0;
         }

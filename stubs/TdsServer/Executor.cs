@@ -336,8 +336,15 @@ sealed class Executor : IDisposable
         var m = Regex.Match(msg, @"\[#(\d+)\] (.*)", RegexOptions.Singleline);
         if (m.Success) return new TsqlException(int.Parse(m.Groups[1].Value), m.Groups[2].Value);
         if ((code & 0xFF) is raw.SQLITE_BUSY or raw.SQLITE_LOCKED) return new TsqlException(1222, "Lock request time out period exceeded.");
-        if ((m = Regex.Match(msg, @"^UNIQUE constraint failed: (\w+)\.")).Success)
-            return new TsqlException(2627, $"Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.{m.Groups[1].Value}'. ({msg})");
+        if ((m = Regex.Match(msg, @"^UNIQUE constraint failed: (\w+)\.(.*)")).Success)
+        {
+            // The constraint that names these columns in the table's SQLite DDL ("[A], [B]"); an unnamed one as PK__<table>.
+            using var cmd = Conn.CreateCommand();
+            cmd.CommandText = "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = $t";
+            cmd.Parameters.AddWithValue("$t", m.Groups[1].Value);
+            var k = Regex.Match(cmd.ExecuteScalar() as string ?? "", @"CONSTRAINT \[?(\w+)\]? (PRIMARY KEY|UNIQUE) \(" + Regex.Escape(Regex.Replace(m.Groups[2].Value, @"(?:\w+\.)?(\w+)", "[$1]")) + @"\)", RegexOptions.IgnoreCase);
+            return new TsqlException(2627, $"Violation of {(k.Groups[2].Value == "UNIQUE" ? "UNIQUE KEY" : "PRIMARY KEY")} constraint '{(k.Success ? k.Groups[1].Value : "PK__" + m.Groups[1].Value)}'. Cannot insert duplicate key in object 'dbo.{m.Groups[1].Value}'.");
+        }
         if ((m = Regex.Match(msg, @"^NOT NULL constraint failed: (\w+)\.(\w+)")).Success)
             return new TsqlException(515, $"Cannot insert the value NULL into column '{m.Groups[2].Value}', table '{m.Groups[1].Value}'; column does not allow nulls.");
         if ((m = Regex.Match(msg, @"^no such table: (.*)")).Success) return new TsqlException(208, $"Invalid object name '{m.Groups[1].Value}'.");

@@ -377,7 +377,8 @@ sealed class Translator
     }
 
     /// <summary>An identity column becomes SQLite's INTEGER PRIMARY KEY AUTOINCREMENT; its T-SQL type
-    /// (e.g. bigint) is kept in the table tsql_identity, where the schema reads it back.</summary>
+    /// (e.g. bigint) is kept in the table tsql_identity, where the schema reads it back. A named table
+    /// constraint keeps its name, which a duplicate-key error reads back.</summary>
     string CreateTable(CreateTableStatement c, List<string> after)
     {
         var parts = new List<string>();
@@ -414,7 +415,7 @@ sealed class Translator
         {
             var cols = k.Columns.Select(x => Last(x.Column)).ToList();
             if (k.IsPrimaryKey && cols.Count == 1 && cols[0].Equals(identity, StringComparison.OrdinalIgnoreCase)) continue;
-            parts.Add((k.IsPrimaryKey ? "PRIMARY KEY" : "UNIQUE") + " (" + string.Join(", ", cols.Select(x => "[" + x + "]")) + ")");
+            parts.Add((k.ConstraintIdentifier != null ? "CONSTRAINT " + Raw(k.ConstraintIdentifier) + " " : "") + (k.IsPrimaryKey ? "PRIMARY KEY" : "UNIQUE") + " (" + string.Join(", ", cols.Select(x => "[" + x + "]")) + ")");
         }
         return "CREATE TABLE " + Emit(c.SchemaObjectName) + " (\n  " + string.Join(",\n  ", parts) + "\n)";
     }

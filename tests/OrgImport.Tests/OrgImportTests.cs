@@ -122,6 +122,20 @@ namespace OrgImport.Tests
         }
 
         [Fact]
+        public void NewImportCountsADepartmentWhoseUidIsTakenAsFailed()
+        {
+            using (var f = new ImportForm())
+            {
+                // Code 200000002 gives the UID 0200000002, which the company row 本社 already took.
+                var set = new List<string[]>(FirstSet);
+                set[0] = new List<string>(FirstSet[0]) { ",1,100000001,200000002,100000001,総務部,総務,5,3,標準,低,Admin,V002" }.ToArray();
+                f.Write(set.ToArray());
+                f.Ok(true);
+                Assert.Contains("「部署Master」新規失敗件数：1", System.IO.File.ReadAllText(System.IO.Path.Combine(f.Folder, "OrgImport.log")));
+            }
+        }
+
+        [Fact]
         public void NewImportRefusesAFolderWithoutEveryFileAndDuplicateLoginNames()
         {
             using (var f = new ImportForm())

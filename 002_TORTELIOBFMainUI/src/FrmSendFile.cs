@@ -628,7 +628,10 @@ namespace TORTELIO.BFMainUI
 					drSendFile[2] = false;
 					drSendFile[3] = false;
 					drSendFile[4] = "0";
+					// Mono's DataGrid takes a row added to an empty table only while new rows are allowed.
+					dv.AllowNew = true;
 					dtSendFile.Rows.Add(drSendFile);
+					dv.AllowNew = false;
 
 						int nadRows = dtSendFile.Rows.Count;
                     // The first row added becomes selected. Later rows only move the current cell,

@@ -1017,7 +1017,10 @@ namespace TORTELIO.BFMainUI
 			for (int i=0; i<dtSubMgr.Columns.Count; i++)
 				dr[i] = "";
 
+			// Mono's DataGrid takes a row added to an empty table only while new rows are allowed.
+			dtSubMgr.DefaultView.AllowNew = true;
 			dtSubMgr.Rows.Add(dr);
+			dtSubMgr.DefaultView.AllowNew = false;
 			// The new row is committed right away. It stays blank, and gets no list item until
 			// RowChanged sees a name or an IP.
 			dtSubMgr.AcceptChanges();

@@ -44,13 +44,11 @@ namespace BFMainUI.Tests
             File.WriteAllText(Path.Combine(dir, "readme.txt"), "readme");
             FrmSendFile f = Bf.Open(() => new FrmSendFile(Targets));
             DataTable files = Bf.Get<DataTable>(f, "dtSendFile");
-            // the rows the file dialog adds (the paths it gives on this machine)
-            Bf.Run(() =>
-            {
-                foreach (string name in new[] { "setup.bat", "readme.txt" })
-                    files.Rows.Add(Path.Combine(dir, name), "", name == "setup.bat", false, "0");
-                Bf.Call(f, "SetButtonStatus");
-            });
+            // two files added with the add-file button, each picked in the file dialog
+            foreach (string name in new[] { "setup.bat", "readme.txt" })
+                Bf.Run(() => Bf.Click(f, "btnAddFile"), other: Bf.SaveAs(Path.Combine(dir, name)));
+            Assert.Equal(new[] { "0", "1" }, files.Rows.Cast<DataRow>().Select(r => (string)r[4]));
+            Bf.Run(() => files.Rows[0][2] = true);
             Assert.Contains(string.Format(Common.GetResourceString("MES_COMM_INPUTNULL"), Common.GetResourceString("MES_COMM_SENDTOFOLDER")),
                 Bf.Run(() => Bf.Click(f, "btnSend")));
 
@@ -68,7 +66,8 @@ namespace BFMainUI.Tests
             Assert.Equal(new[] { "Settings\\bfset.xml", "readme.txt", "setup.bat" }, CabFiles(session).OrderBy(x => x, StringComparer.Ordinal));
             Assert.Equal("2", Bf.Value("SELECT SEND_TYPE FROM BF_SEND_SESSION WHERE SEND_SESSION_ID = ?", int.Parse(session)));
             Assert.Equal(Targets, Status(session));
-            Assert.Equal("%TEMP%|1", Bf.Value("SELECT FILE_RECV_PATH + '|' + CAST(EXCEC_FLAG AS varchar) FROM BF_SEND_CONTENT WHERE SEND_SESSION_ID = ? AND FILE_ORDER = 1", int.Parse(session)));
+            Assert.Equal(new[] { Path.Combine(dir, "setup.bat") + "|%TEMP%|1", Path.Combine(dir, "readme.txt") + "|%TEMP%|0" },
+                Bf.Column("SELECT SEND_FILE_NAME + '|' + FILE_RECV_PATH + '|' + CAST(EXCEC_FLAG AS varchar) FROM BF_SEND_CONTENT WHERE SEND_SESSION_ID = ? ORDER BY FILE_ORDER", "BarrierFrame", int.Parse(session)));
             Assert.Contains(Bf.EngineSince(engine), l => l.Contains("msg=3025"));
         }
 

@@ -32,10 +32,11 @@ namespace LorriTroServices.Services
             List<int> computers = string.IsNullOrEmpty(assetId)
                 ? Query("SELECT id FROM AS_COMPUTER WHERE ComputerName = @n ORDER BY id", r => Int(r["id"]), P("@n", assetData.ComputerName))
                 : Query("SELECT id FROM AS_COMPUTER WHERE AssetId = @a ORDER BY id", r => Int(r["id"]), P("@a", int.Parse(assetId)));
-            string inComputers = computers.Count == 0 ? "(NULL)" : "(" + string.Join(", ", computers) + ")";
+            var where = new Where();
+            string inComputers = computers.Count == 0 ? "(NULL)" : "(" + string.Join(", ", computers.Select(c => where.Param(c))) + ")";
 
             HardInventoryInfo hard = Query("SELECT " + AssetManagementService.HARD_COLUMNS + " FROM AS_INVENTORY_HARD h WHERE h.ComputerID IN "
-                + inComputers + " ORDER BY h.ComputerID", Assets.Fill<HardInventoryInfo>).FirstOrDefault();
+                + inComputers + " ORDER BY h.ComputerID", Assets.Fill<HardInventoryInfo>, where.Parameters).FirstOrDefault();
             List<SoftInventoryInfo> soft = string.IsNullOrEmpty(assetId) ? new List<SoftInventoryInfo>() : Query(
                 "SELECT sl.id AS Id, COALESCE(si.AppName, sm.Name) AS AppName, sm.Name, sm.LicenceState, "
                 + "sb.IntroductoryDate, sb.UseLimit FROM AS_SOFT_LINK sl LEFT JOIN AS_SOFT_MASTER sm ON sm.id = sl.SoftMasterID "
@@ -54,7 +55,7 @@ namespace LorriTroServices.Services
                 Tbl0002Data card = NetWorkCardManagementService.ToCard(r);
                 card.UpdateTime = card.LastUpdateTime;
                 return card;
-            });
+            }, where.Parameters);
 
             return Ok(new CyroRia032ResultData
             {

@@ -16,14 +16,15 @@ namespace LorriTro.Tests
     /// The LorriTro client in this process as Program.Main starts it: a FrmMain whose Load opens the
     /// login dialog, on the program's own configuration (LorriTro.exe.config, services of the
     /// web-service stand-in). Steps queued with When run, one at a time, as soon as their form is
-    /// open, also inside the program's modal dialogs. Every message box is answered Yes/OK and its
-    /// text kept in Messages.
+    /// open, also inside the program's modal dialogs. Every message box is answered Yes/OK (No where
+    /// its text is in AnswerNo) and its text kept in Messages.
     /// </summary>
     sealed class Client : IDisposable
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
         static readonly ResourceManager Texts = new ResourceManager("LorriTro.Resources", typeof(FrmMain).Assembly);
         public readonly List<string> Messages = new List<string>();
+        public readonly List<string> AnswerNo = new List<string>();
         public FrmMain Main;
         readonly Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
         readonly Timer timer = new Timer { Interval = 50 };
@@ -166,7 +167,8 @@ namespace LorriTro.Tests
             {
                 Messages.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
                 var buttons = (MessageBoxButtons)box.GetType().GetField("msgbox_buttons", Any).GetValue(box);
-                box.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                box.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel
+                    ? (AnswerNo.Contains(Messages.Last()) ? DialogResult.No : DialogResult.Yes) : DialogResult.OK;
             }
             if (steps.Count == 0) { stepSince = DateTime.Now; return; }
             Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == steps.Peek().Key && f.Visible && !busy.Contains(f));

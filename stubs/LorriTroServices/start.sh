@@ -4,7 +4,6 @@
 # when the build is newer than that run, and waits until it answers.
 _lts_dir="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 _lts_exe="$_lts_dir/bin/Debug/LorriTroServices.exe"
-export LORRITRO_SERVICES_URL="http://127.0.0.1:8733/"
 mkdir -p "$RUN_DIR"
 (
   flock 9

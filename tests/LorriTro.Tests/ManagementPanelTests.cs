@@ -1,0 +1,126 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LorriTro.Tests
+{
+    /// <summary>
+    /// The fraud-detection list (CyroRia023Ctrl), the login users (BrabeZaCtrl, CyroRia031 with its
+    /// employee picker CyroRia048) and the password change (CyroRia004Ctrl), each followed to what
+    /// the list shows or to the next sign-in.
+    /// </summary>
+    public class ManagementPanelTests
+    {
+        static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+
+        static string Mac() => string.Join(":", Enumerable.Range(0, 6).Select(i => Guid.NewGuid().ToString("N").Substring(0, 2).ToUpper()));
+
+        /// <summary>
+        /// Logs out and answers the login dialog with each password in turn; waits, as Client.Start
+        /// does, until the alarm list opened after the login has searched.
+        /// </summary>
+        static void SignInAgain(Client c, string id, params string[] passwords)
+        {
+            foreach (string password in passwords)
+                c.When<CyroRia001>(f => { Client.Get<TextBox>(f, "TxtLoginID").Text = id; Client.Get<TextBox>(f, "TxtPassword").Text = password; Client.Click(f, "BtnLogin"); });
+            Client.Click(c.Main, "TSBtnLogout");
+            c.Pump();
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (c.Panel is CyroRia053Ctrl alarms && Client.Get<Timer>(alarms, "searchTimer").Enabled && DateTime.Now < end) c.Pump();
+        }
+
+        [Fact]
+        public void FraudListShowsTheDetectedDeviceWithNoRegisteredCard()
+        {
+            // devices iNetSec detected (no program of the repository writes them); one has a registered card
+            string model = NewCode(), known = Mac(), rogue = Mac();
+            new NetWorkCardRegistServiceReference.NetWorkCardRegistServiceSoapClient().Add(new NetWorkCardRegistServiceReference.Tbl0002Data { MacAddress = known });
+            using (var db = new SqlConnection("Data Source=127.0.0.1,14330;Initial Catalog=LorriTro;User ID=sa;Password=sa"))
+            {
+                db.Open();
+                var insert = new SqlCommand("INSERT INTO AS_INETSEC_DEVICE (MacAddress, Status, ModelName, AddDateTime) VALUES (@k, 1, @m, GETDATE()), (@r, 1, @m, GETDATE())", db);
+                insert.Parameters.AddWithValue("@k", known);
+                insert.Parameters.AddWithValue("@r", rogue);
+                insert.Parameters.AddWithValue("@m", model);
+                insert.ExecuteNonQuery();
+            }
+            Client.Run(c =>
+            {
+                c.Start(Client.NewUser("secret", 1), "secret");
+                Client.Click(c.Main, "TSBtnErrorNotify");
+                Client.Click(c.Panel, "BtnSwitch");
+                var search = Client.Get<CyroRia023SearchCtrl>(c.Panel, "UserSearchCtrl");
+                Client.Get<TextBox>(search, "TxtModelName").Text = model;
+                Client.Click(search, "BtnSearch");
+                c.Pump();
+
+                Assert.Empty(c.Messages);
+                var grid = Client.Get<DataGridView>(Client.Get<CyroRia023ListCtrl>(c.Panel, "UserListCtrl"), "DgvSearchResult");
+                Assert.Equal(new object[] { rogue }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ColMacAddress"].Value));
+            });
+        }
+
+        [Fact]
+        public void LoginUserIsRegisteredListedAndSignsIn()
+        {
+            string employee = NewCode(), id = "u" + NewCode();
+            new UserManageServiceReference.UserManageServiceSoapClient().Add(new UserManageServiceReference.Tbl0007Data { Code = employee, Name_Jp = "山田 花子" });
+            Client.Run(c =>
+            {
+                c.Start(Client.NewUser("secret", 1), "secret");
+                Client.Click(c.Main, "MenuUsers");
+                Client.Get<TextBox>(Client.Get<BrabeZaSearcCtrl>(c.Panel, "UserSearchCtrl"), "TxtLoginID").Text = id;
+                c.When<CyroRia031>(f =>
+                {
+                    Client.Get<TextBox>(f, "TxtLoginID").Text = id;
+                    Client.Get<TextBox>(f, "TxtPassword").Text = "pass1";
+                    Client.Get<ComboBox>(f, "CmbRole").SelectedValue = "1";
+                    Client.Click(f, "BtnEmpSearch");
+                    Client.Click(f, "BtnRegist");
+                });
+                c.When<CyroRia048>(f =>
+                {
+                    var search = Client.Get<CyroRia027SearchCtrl>(f, "Form027SearchCtrl");
+                    Client.Get<TabControl>(search, "TabControlSearch").SelectedIndex = 1;
+                    Client.Get<TextBox>(search, "TxtSearchEmpCode").Text = employee;
+                    Client.Click(search, "BtnSearch");
+                    var found = Client.Get<DataGridView>(f, "DgvSearchResult");
+                    found.CurrentCell = found.Rows[0].Cells[0];
+                    Client.Click(f, "BtnSelect");
+                });
+                Client.Click(Client.Get<BrabeZaListCtrl>(c.Panel, "UserListCtrl"), "BtnRegist");
+                c.Pump();
+
+                Assert.Equal(new[] { Client.Text("MSG_00002I"), Client.Text("MSG_00004I") }, c.Messages);
+                DataGridViewRow row = Client.Get<DataGridView>(Client.Get<BrabeZaListCtrl>(c.Panel, "UserListCtrl"), "DgvUser").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new object[] { id, employee, "山田 花子" }, new[] { row.Cells["ColLoginID"].Value, row.Cells["ColEmpCode"].Value, row.Cells["ColEmpName"].Value });
+
+                SignInAgain(c, id, "pass1");
+                Assert.Equal(new[] { id, employee }, new[] { c.Main.LoginData.LoginID, c.Main.LoginData.UserCode });
+            });
+        }
+
+        [Fact]
+        public void PasswordChangeRefusesTheOldPasswordAtTheNextSignIn()
+        {
+            string id = Client.NewUser("old", 1);
+            Client.Run(c =>
+            {
+                c.Start(id, "old");
+                Client.Click(c.Main, "TSBtnUser");
+                Client.Get<TextBox>(c.Panel, "TxtPresentPassword").Text = "old";
+                Client.Get<TextBox>(c.Panel, "TxtNewPassword").Text = "new";
+                Client.Get<TextBox>(c.Panel, "TxtNewPasswordConf").Text = "new";
+                Client.Click(c.Panel, "BtnRegist");
+                c.Pump();
+                Assert.Equal(new[] { Client.Text("MSG_00010I") }, c.Messages);
+
+                SignInAgain(c, id, "old", "new");
+                Assert.Equal(new[] { Client.Text("MSG_00010I"), Client.Text("MSG_00056E") }, c.Messages);
+                Assert.Equal(id, c.Main.LoginData.LoginID);
+            });
+        }
+    }
+}

@@ -6,6 +6,8 @@ mkdir -p "$RUN_DIR"
 export MONO_IOMAP=all
 export MONO_REGISTRY_PATH="$RUN_DIR/registry"
 export ODBCSYSINI="$RUN_DIR" ODBCINI="$RUN_DIR/odbc.ini"
+# Mono's file dialogs open in the desktop folder and report an error when it is missing
+mkdir -p "$HOME/Desktop"
 for stub in native TdsServer EngineStandIn LorriTroServices; do
   if [ -f "$ROOT/stubs/$stub/start.sh" ]; then . "$ROOT/stubs/$stub/start.sh"; fi
 done

@@ -101,7 +101,7 @@ namespace TORTELIO.BFMainUI
 			}
 			if (txtPassword.Text != txtPassword2.Text)
 			{
-				ShowErrMsg("パスワードが一致しません。");
+				ShowErrMsg(Common.GetResourceString("MES_FRMUSERREG_PASSWORDMISMATCH"));
 				txtPassword.Focus();
 				return;
 			}

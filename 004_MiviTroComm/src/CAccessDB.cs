@@ -76,7 +76,8 @@ namespace MiviTro.Comm
 			catch(Exception e)
 			{
 				// Every helper resets the connection state on failure before rethrowing;
-				// ReConnectDS also drops myTransaction.
+				// ReConnectDS keeps an open connection and myTransaction; it drops myTransaction only when it
+				// reopens a closed connection.
 				ReConnectDS();
 				throw e;
 			}

@@ -377,6 +377,8 @@ namespace TORTELIO.BFMainUI
 				throw oErr;
 			}
 		
+			// Mono's DataGrid shows no row when a read-only grid's empty table gets its first row, so the rows are added unbound.
+			grdLog.DataSource = null;
 			foreach(DataRow dr in ds.Tables[0].Rows)
 			{
 				row = dtToGrid.NewRow();
@@ -392,6 +394,7 @@ namespace TORTELIO.BFMainUI
 				row[9]=dr["MASSEGE"].ToString();				// メッセージ
 				dtToGrid.Rows.Add(row);
 			}
+			grdLog.DataSource = dtToGrid;
 		}
 				
 		private void btnPageFrist_Click(object sender, System.EventArgs e)

@@ -774,6 +774,8 @@ namespace TORTELIO.BFMainUI
 					// Fill DataSet.
 					DataSet dataSet = CAccessDB.Fill(strSqlCommand);
 
+					// Mono's DataGrid shows no row when a read-only grid's empty table gets its first row, so the rows are added unbound.
+					grdSendStatus.DataSource = null;
 					// Add Send Status infomation
 					foreach(DataRow dr in dataSet.Tables[0].Rows)
 					{
@@ -816,11 +818,13 @@ namespace TORTELIO.BFMainUI
 							dataTable.Rows.Add(this.dr);
 						}
 					}
+					grdSendStatus.DataSource = dataTable;
 				}
 
 			}
 			catch(Exception exp)
 			{
+				grdSendStatus.DataSource = dataTable;
 				MessageBox.Show(this, Common.GetResourceString("MES_COMM_DBERR") + exp.Message, Common.GetResourceString("MES_COMM_MSGTITLE"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				btnStopSend.Enabled = false;
 			}

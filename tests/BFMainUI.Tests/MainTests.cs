@@ -42,15 +42,14 @@ namespace BFMainUI.Tests
         public void LogSearchShowsTheRowsAndExportsThemAndNoResultIsSaid()
         {
             string pc = "LOGPC" + Bf.N;
-            for (int i = 0; i < 2; i++)
-                Bf.Exec("INSERT INTO BF_LOG (UPDATE_TIME, DEP_NAME, USER_NAME, LOGIN_ACCOUNT, COMPUTER_NAME, PRODUCT_ID, FUNCTION_NAME, CATEGORY_ID, MASSEGE_ID, MASSEGE) VALUES (GETDATE(), '営業部', '田中', 'tanaka', ?, 2, 'USB制御', 0, ?, 'USBメモリを禁止しました')",
-                    pc, "M" + i);
+            Bf.Exec("INSERT INTO BF_LOG (UPDATE_TIME, DEP_NAME, USER_NAME, LOGIN_ACCOUNT, COMPUTER_NAME, PRODUCT_ID, FUNCTION_NAME, CATEGORY_ID, MASSEGE_ID, MASSEGE) VALUES (GETDATE(), '営業部', '田中', 'tanaka', ?, 2, 'USB制御', 0, 'M1', 'USBメモリを禁止しました')", pc);
             FrmLogSearch f = Bf.Open(() => new FrmLogSearch());
             TextBox computer = Bf.Get<TextBox>(f, "txtComputer");
             Assert.Contains(Common.GetResourceString("MES_FRMLOGSEARCH_NOSEARCHRESULT"), Bf.Run(() => { computer.Text = "NONE" + Bf.N; Bf.Click(f, "btnOK"); }));
 
             string csv = Path.Combine(Bf.RunDir, "log" + Bf.N + ".csv");
             string[] shown = null;
+            int gridRows = 0;
             Func<Form, bool> save = Bf.SaveAs(csv);
             Bf.Run(() => { computer.Text = pc; Bf.Click(f, "btnOK"); }, DialogResult.OK, form =>
             {
@@ -59,14 +58,16 @@ namespace BFMainUI.Tests
                 form.BeginInvoke((Action)(() =>
                 {
                     shown = Bf.Get<System.Data.DataTable>(form, "dtToGrid").Rows.Cast<System.Data.DataRow>().Select(r => r["コンピュータ"] + "|" + r["メッセージID"]).ToArray();
+                    gridRows = Bf.Get<DataGrid>(form, "grdLog").VisibleRowCount;
                     Bf.Click(form, "btnExportCSV");
                     form.Close();
                 }));
                 return true;
             });
-            Assert.Equal(new[] { pc + "|M0", pc + "|M1" }, shown.OrderBy(x => x));
+            Assert.Equal(new[] { pc + "|M1" }, shown);
+            Assert.Equal(1, gridRows);
             string[] lines = File.ReadAllLines(csv);
-            Assert.Equal(2, lines.Length);
+            Assert.Single(lines);
             Assert.Contains(lines, l => l.Contains("\"" + pc + "\",\"BarrierFrame Client\",\"USB制御\",\"アラート\",\"M1\""));
         }
 

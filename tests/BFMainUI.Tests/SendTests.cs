@@ -132,14 +132,15 @@ namespace BFMainUI.Tests
             Org.Touch();
             int session = 900000 + int.Parse(Bf.N) % 100000;
             Bf.Exec("INSERT INTO BF_SEND_SESSION (SEND_SESSION_ID, SEND_FILE_NAME, SEND_START_DATE, ALL_SEND_END_FLAG, SEND_CANCEL, SEND_TYPE, SEND_CAN_CANCEL) VALUES (?, 'x.cab', GETDATE() + 1, 0, 0, 2, 1)", session);
-            foreach (string pc in Targets)
-                Bf.Exec("INSERT INTO BF_SEND_STATUS (SEND_SESSION_ID, SENDTO_COMPUTER_ID, SEND_AVTIVE_FLAG, SEND_NONRCV_FLAG, MAN_ATTRIBUTE_FLAG, DOWNLOAD_END_FLAG) VALUES (?, ?, 0, 0, 0, 0)", session, pc);
+            // sent to one computer
+            Bf.Exec("INSERT INTO BF_SEND_STATUS (SEND_SESSION_ID, SENDTO_COMPUTER_ID, SEND_AVTIVE_FLAG, SEND_NONRCV_FLAG, MAN_ATTRIBUTE_FLAG, DOWNLOAD_END_FLAG) VALUES (?, ?, 0, 0, 0, 0)", session, Org.Pc1);
 
             FrmSendResult f = Bf.Open(() => new FrmSendResult());
             ListView history = Bf.Get<ListView>(f, "lsvSendHistory");
             DataTable computers = Bf.Get<DataTable>(f, "dataTable");
             Bf.Run(() => history.Items.Cast<ListViewItem>().First(i => i.SubItems[2].Text == session.ToString()).Selected = true);
-            Assert.Equal(new[] { Org.Pc1Name, Org.Pc2Name }, computers.Rows.Cast<DataRow>().Select(r => (string)r["ComputerName"]).OrderBy(x => x));
+            Assert.Equal(new[] { Org.Pc1Name }, computers.Rows.Cast<DataRow>().Select(r => (string)r["ComputerName"]));
+            Assert.Equal(1, Bf.Get<DataGrid>(f, "grdSendStatus").VisibleRowCount);
 
             Assert.Contains(Common.GetResourceString("MES_FRMSENDRESULT_SENDSTOP"), Bf.Run(() => Bf.Click(f, "btnStopSend"), DialogResult.Yes));
             Assert.Equal("1|1", Bf.Value("SELECT CAST(SEND_CANCEL AS varchar) + '|' + CAST(ALL_SEND_END_FLAG AS varchar) FROM BF_SEND_SESSION WHERE SEND_SESSION_ID = ?", session));

@@ -40,6 +40,7 @@ namespace Batches.Tests
 
             Assert.Equal(pc, Batch.Text("SELECT AssetID FROM AS_LAN_CARD WHERE MacAddress = @p0", Mac1));
             Assert.Equal("host1", Batch.Text("SELECT HostName FROM AS_LAN_CARD WHERE MacAddress = @p0", Mac1));
+            Assert.Equal("example.local|10.0.0.1|1", Batch.Text("SELECT IPDomain + '|' + IPAddress + '|' + iNetSecAdd FROM AS_LAN_CARD WHERE MacAddress = @p0", Mac1));
             Assert.Equal("許可", Batch.Text("SELECT Status FROM AS_INETSEC_SND WHERE MacAddress = @p0", Mac1));
             Assert.Null(Batch.Text("SELECT AssetID FROM AS_LAN_CARD WHERE MacAddress = @p0", Mac2));
             Assert.Equal("old", Batch.Text("SELECT HostName FROM AS_LAN_CARD WHERE MacAddress = @p0", Mac2));

@@ -45,6 +45,7 @@ namespace Batches.Tests
             Assert.Equal(Group("id", "OS"), Group("ParentGroup", "Office 2019"));
             Assert.Equal(property, Group("Property", "Office 2019"));
             Assert.Equal("メーカー", Group("Maker", "Office 2019"));
+            Assert.Equal("新規", Group("Comment", "Office 2019"));
             Assert.Null(Group("ParentGroup", "Office 2016"));
             Assert.Equal("M", Group("Maker", "Office 2016"));
             Assert.Equal("old", Group("Comment", "Office 2016"));

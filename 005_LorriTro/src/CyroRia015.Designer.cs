@@ -101,7 +101,7 @@ namespace LorriTro
             this.TableLayoutPanelSecondFoot.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.TableLayoutPanelSecondFoot.Controls.Add(this.FlowLayoutPanelThrid, 0, 0);
             this.TableLayoutPanelSecondFoot.Controls.Add(this.FlowLayoutPanelFour, 1, 0);
-            this.TableLayoutPanelSecondFoot.Controls.Add(this.statusStrip1, 1, 1);
+            this.TableLayoutPanelSecondFoot.Controls.Add(this.statusStrip1, 0, 2);
             this.TableLayoutPanelSecondFoot.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.TableLayoutPanelSecondFoot.Location = new System.Drawing.Point(0, 3);
             this.TableLayoutPanelSecondFoot.Name = "TableLayoutPanelSecondFoot";

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using LorriTro.Com;
@@ -17,32 +16,17 @@ namespace LorriTro.Tests
     /// </summary>
     public class AssetPanelTests
     {
-        static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-
-        static void SetText(Form f, string field, string text) => Client.Get<TextBox>(f, field).Text = text;
-
-        static object Sql(string sql, params object[] args)
-        {
-            using (var conn = new SqlConnection("Data Source=127.0.0.1,14330;Initial Catalog=LorriTro;User ID=sa;Password=sa"))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                conn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>
         /// A PC the inventory found app on (no service of the client writes the inventory): an asset and its
         /// soft link to the software of that id (null: no software registered for it). Returns the asset id.
         /// </summary>
         static string Install(string app, object software)
         {
-            string number = NewCode();
-            Sql("INSERT INTO AS_ASSET_INFORMATION (AssetNumber, DeviceID, DeptCode, AllocationID, ComputerName, UpdateTime) VALUES (@p0, '0', 'D01', 0, @p0, GETDATE())", number);
-            object asset = Sql("SELECT id FROM AS_ASSET_INFORMATION WHERE AssetNumber = @p0", number);
-            Sql("INSERT INTO AS_SOFT_LINK (AssetID, SoftMasterID, UpdateTime) VALUES (@p0, @p1, GETDATE())", asset, software);
-            Sql("INSERT INTO AS_INVENTORY_SOFT (SoftLinkID, AppName, Version, Publisher, AppExeName, UpdateTime) "
+            string number = Client.NewCode();
+            Client.Sql("INSERT INTO AS_ASSET_INFORMATION (AssetNumber, DeviceID, DeptCode, AllocationID, ComputerName, UpdateTime) VALUES (@p0, '0', 'D01', 0, @p0, GETDATE())", number);
+            object asset = Client.Sql("SELECT id FROM AS_ASSET_INFORMATION WHERE AssetNumber = @p0", number);
+            Client.Sql("INSERT INTO AS_SOFT_LINK (AssetID, SoftMasterID, UpdateTime) VALUES (@p0, @p1, GETDATE())", asset, software);
+            Client.Sql("INSERT INTO AS_INVENTORY_SOFT (SoftLinkID, AppName, Version, Publisher, AppExeName, UpdateTime) "
                 + "SELECT MAX(id), @p1, '1.0', 'publisher', 'app.exe', GETDATE() FROM AS_SOFT_LINK WHERE AssetID = @p0", asset, app);
             return asset.ToString();
         }
@@ -53,20 +37,14 @@ namespace LorriTro.Tests
         /// <summary>Queues the pick of the group in CyroRia037's group dialog (CyroRia050), searched by its name.</summary>
         static void PickGroup(Client c, string group) => c.When<CyroRia050>(f =>
         {
-            var search = Client.Get<CyroRia016SearchCtrl>(f, "Form016SearchCtrl");
             Client.Click(f, "BtnSwitch");
-            Client.Get<TextBox>(search, "TxtSoftGroup").Text = group;
-            Client.Click(search, "BtnSearch");
-            var found = Client.Get<DataGridView>(f, "DataList");
-            found.CurrentCell = found.Rows[0].Cells[0];
-            Client.Click(f, "BtnSelect");
+            Client.Pick(f, Client.Get<CyroRia016SearchCtrl>(f, "Form016SearchCtrl"), "TxtSoftGroup", group, "DataList");
         });
 
         [Fact]
         public void AssetIsRegisteredWithACardEditedAndDeleted()
         {
-            string pc = NewCode(), hex = Guid.NewGuid().ToString("N").Substring(0, 12).ToUpper();
-            string mac = string.Join(":", Enumerable.Range(0, 6).Select(i => hex.Substring(i * 2, 2)));
+            string pc = Client.NewCode(), mac = Client.NewMac();
             Client.Run(c =>
             {
                 new NetWorkCardRegistServiceReference.NetWorkCardRegistServiceSoapClient().Add(new NetWorkCardRegistServiceReference.Tbl0002Data { MacAddress = mac });
@@ -79,20 +57,15 @@ namespace LorriTro.Tests
                 {
                     Client.Get<ComboBox>(f, "CmbDeviceType").SelectedValue = "0";
                     Client.Get<ComboBox>(f, "CmbAllocation").SelectedValue = "-999";
-                    SetText(f, "TxtDeptCode", "D001");
-                    SetText(f, "TxtPCName", pc);
+                    Client.SetText(f, "TxtDeptCode", "D001");
+                    Client.SetText(f, "TxtPCName", pc);
                     Client.Get<TabControl>(f, "TabAssetInfo").SelectedTab = Client.Get<TabPage>(f, "TabNetwork");
                     Client.Click(f, "BtnNWCAdd");
                 });
                 c.When<CyroRia052>(f =>
                 {
-                    var search = Client.Get<CyroRia010SearchCtrl>(f, "NWCSearchCtrl");
                     Client.Click(f, "BtnSwitch");
-                    Client.Get<TextBox>(search, "TxtMacAddress").Text = mac;
-                    Client.Click(search, "BtnSearch");
-                    var found = Client.Get<DataGridView>(f, "DataList");
-                    found.CurrentCell = found.Rows[0].Cells[0];
-                    Client.Click(f, "BtnSelect");
+                    Client.Pick(f, Client.Get<CyroRia010SearchCtrl>(f, "NWCSearchCtrl"), "TxtMacAddress", mac, "DataList");
                 });
                 c.When<CyroRia032>(f => Client.Click(f, "BtnRegist"));
                 Client.Click(list, "BtnInsert");
@@ -105,7 +78,7 @@ namespace LorriTro.Tests
                 c.When<CyroRia032>(f =>
                 {
                     card = Client.Get<DataGridView>(f, "DgvNetwork").Rows[0].Cells["ColMacAddress"].Value;
-                    SetText(f, "TxtComment", "更新");
+                    Client.SetText(f, "TxtComment", "更新");
                     Client.Click(f, "BtnRegist");
                 });
                 grid.Rows[0].Selected = true;
@@ -128,7 +101,7 @@ namespace LorriTro.Tests
         [Fact]
         public void GroupCountsFollowItsPurchaseAllocationAndInstalls()
         {
-            string group = "G" + NewCode(), number = NewCode();
+            string group = "G" + Client.NewCode(), number = Client.NewCode();
             Client.Run(c =>
             {
                 AddGroup(group);
@@ -163,7 +136,7 @@ namespace LorriTro.Tests
         [Fact]
         public void SoftwareIsRegisteredAndDeletedOnTheSoftwarePanel()
         {
-            string name = NewCode(), group = "G" + name;
+            string name = Client.NewCode(), group = "G" + name;
             Client.Run(c =>
             {
                 AddGroup(group);
@@ -173,7 +146,7 @@ namespace LorriTro.Tests
                 Client.Get<TextBox>(Client.Get<CyroRia018SearchCtrl>(c.Panel, "CyroRia018SearchCtrl"), "TxtSoftwareName").Text = name;
                 c.When<CyroRia037>(f =>
                 {
-                    SetText(f, "TxtSoftName", name); SetText(f, "TxtVersion", "1.0"); SetText(f, "TxtInstallSoftName", name + ".exe");
+                    Client.SetText(f, "TxtSoftName", name); Client.SetText(f, "TxtVersion", "1.0"); Client.SetText(f, "TxtInstallSoftName", name + ".exe");
                     Client.Get<ComboBox>(f, "CmbLicenceType").SelectedValue = "1";
                     Client.Click(f, "BtnRefer");
                     Client.Click(f, "BtnRegister");
@@ -199,7 +172,7 @@ namespace LorriTro.Tests
         [Fact]
         public void UnregisteredInstallIsListedAndRegisteredAsSoftware()
         {
-            string app = NewCode(), group = "G" + app;
+            string app = Client.NewCode(), group = "G" + app;
             Client.Run(c =>
             {
                 AddGroup(group);

@@ -101,6 +101,36 @@ namespace LorriTro.Tests
             return id;
         }
 
+        /// <summary>A new code for a test's own data.</summary>
+        public static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+
+        /// <summary>A new MAC address (XX:XX:XX:XX:XX:XX).</summary>
+        public static string NewMac() => string.Join(":", Enumerable.Range(0, 6).Select(i => Guid.NewGuid().ToString("N").Substring(0, 2).ToUpper()));
+
+        public static void SetText(Control owner, string field, string text) => Get<TextBox>(owner, field).Text = text;
+
+        /// <summary>Runs SQL on the LorriTro database, args as @p0, @p1...; returns the first value it gives.</summary>
+        public static object Sql(string sql, params object[] args)
+        {
+            using (var conn = new System.Data.SqlClient.SqlConnection("Data Source=127.0.0.1,14330;Initial Catalog=LorriTro;User ID=sa;Password=sa"))
+            using (var cmd = new System.Data.SqlClient.SqlCommand(sql, conn))
+            {
+                conn.Open();
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>In a picker dialog: searches by one text box of its search control, takes the first row found and presses BtnSelect.</summary>
+        public static void Pick(Form picker, Control search, string field, string text, string grid)
+        {
+            SetText(search, field, text);
+            Click(search, "BtnSearch");
+            var found = Get<DataGridView>(picker, grid);
+            found.CurrentCell = found.Rows[0].Cells[0];
+            Click(picker, "BtnSelect");
+        }
+
         static string Hash(string text) =>
             string.Concat(new SHA512Managed().ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
 

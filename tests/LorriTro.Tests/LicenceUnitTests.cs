@@ -13,7 +13,7 @@ namespace LorriTro.Tests
         [Fact]
         public void UnitIsAllocatedToThePickedAsset()
         {
-            string app = "App" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(), pc = "PC-" + app;
+            string app = "App" + Client.NewCode(), pc = "PC-" + app;
             Client.Run(c =>
             {
                 new BuyLicenceServiceReference.BuyLicenceServiceSoapClient().AddOwnLicence(new BuyLicenceServiceReference.Tbl0010Data
@@ -44,10 +44,7 @@ namespace LorriTro.Tests
                 {
                     var picker = Client.Get<CyroRia049SearchCtrl>(f, "Form049SearchCtrl");
                     Client.Get<TabControl>(picker, "tabControl1").SelectedIndex = 1;
-                    Client.Get<TextBox>(picker, "TxtComputerName").Text = pc;
-                    Client.Click(picker, "BtnSearch");
-                    Client.Get<DataGridView>(f, "DataList").Rows[0].Selected = true;
-                    Client.Click(f, "BtnSelect");
+                    Client.Pick(f, picker, "TxtComputerName", pc, "DataList");
                 });
                 c.When<CyroRia015>(f => f.Close());
                 Client.Click(c.Panel, "BtnOwnLicence");

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -13,10 +12,6 @@ namespace LorriTro.Tests
     /// </summary>
     public class ManagementPanelTests
     {
-        static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-
-        static string Mac() => string.Join(":", Enumerable.Range(0, 6).Select(i => Guid.NewGuid().ToString("N").Substring(0, 2).ToUpper()));
-
         /// <summary>
         /// Logs out and answers the login dialog with each password in turn; waits, as Client.Start
         /// does, until the alarm list opened after the login has searched.
@@ -35,17 +30,9 @@ namespace LorriTro.Tests
         public void FraudListShowsTheDetectedDeviceWithNoRegisteredCard()
         {
             // devices iNetSec detected (no program of the repository writes them); one has a registered card
-            string model = NewCode(), known = Mac(), rogue = Mac();
+            string model = Client.NewCode(), known = Client.NewMac(), rogue = Client.NewMac();
             new NetWorkCardRegistServiceReference.NetWorkCardRegistServiceSoapClient().Add(new NetWorkCardRegistServiceReference.Tbl0002Data { MacAddress = known });
-            using (var db = new SqlConnection("Data Source=127.0.0.1,14330;Initial Catalog=LorriTro;User ID=sa;Password=sa"))
-            {
-                db.Open();
-                var insert = new SqlCommand("INSERT INTO AS_INETSEC_DEVICE (MacAddress, Status, ModelName, AddDateTime) VALUES (@k, 1, @m, GETDATE()), (@r, 1, @m, GETDATE())", db);
-                insert.Parameters.AddWithValue("@k", known);
-                insert.Parameters.AddWithValue("@r", rogue);
-                insert.Parameters.AddWithValue("@m", model);
-                insert.ExecuteNonQuery();
-            }
+            Client.Sql("INSERT INTO AS_INETSEC_DEVICE (MacAddress, Status, ModelName, AddDateTime) VALUES (@p0, 1, @p2, GETDATE()), (@p1, 1, @p2, GETDATE())", known, rogue, model);
             Client.Run(c =>
             {
                 c.Start(Client.NewUser("secret", 1), "secret");
@@ -65,7 +52,7 @@ namespace LorriTro.Tests
         [Fact]
         public void LoginUserIsRegisteredListedAndSignsIn()
         {
-            string employee = NewCode(), id = "u" + NewCode();
+            string employee = Client.NewCode(), id = "u" + Client.NewCode();
             new UserManageServiceReference.UserManageServiceSoapClient().Add(new UserManageServiceReference.Tbl0007Data { Code = employee, Name_Jp = "山田 花子" });
             Client.Run(c =>
             {
@@ -84,11 +71,7 @@ namespace LorriTro.Tests
                 {
                     var search = Client.Get<CyroRia027SearchCtrl>(f, "Form027SearchCtrl");
                     Client.Get<TabControl>(search, "TabControlSearch").SelectedIndex = 1;
-                    Client.Get<TextBox>(search, "TxtSearchEmpCode").Text = employee;
-                    Client.Click(search, "BtnSearch");
-                    var found = Client.Get<DataGridView>(f, "DgvSearchResult");
-                    found.CurrentCell = found.Rows[0].Cells[0];
-                    Client.Click(f, "BtnSelect");
+                    Client.Pick(f, search, "TxtSearchEmpCode", employee, "DgvSearchResult");
                 });
                 Client.Click(Client.Get<BrabeZaListCtrl>(c.Panel, "UserListCtrl"), "BtnRegist");
                 c.Pump();

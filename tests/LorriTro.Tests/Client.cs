@@ -148,14 +148,23 @@ namespace LorriTro.Tests
             ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
         }));
 
+        /// <summary>Queues the answer of the next login dialog: this user and password, then BtnLogin.</summary>
+        public void Login(string loginID, string password) =>
+            When<CyroRia001>(f => { Get<TextBox>(f, "TxtLoginID").Text = loginID; Get<TextBox>(f, "TxtPassword").Text = password; Click(f, "BtnLogin"); });
+
         /// <summary>Starts the program (FrmMain.Show runs Load, which signs in first) after queueing the login steps.</summary>
         public void Start(string loginID, string password)
         {
-            When<CyroRia001>(f => { Get<TextBox>(f, "TxtLoginID").Text = loginID; Get<TextBox>(f, "TxtPassword").Text = password; Click(f, "BtnLogin"); });
+            Login(loginID, password);
             Main = new FrmMain();
             Main.Show();
+            PumpAfterLogin();
+        }
+
+        /// <summary>Pumps, then waits until the alarm list opened after a login has searched (on the second tick of its timer).</summary>
+        public void PumpAfterLogin()
+        {
             Pump();
-            // the alarm list opened after the login searches on the second tick of its timer
             if (Panel is CyroRia053Ctrl alarms)
             {
                 DateTime end = DateTime.Now.AddSeconds(60);

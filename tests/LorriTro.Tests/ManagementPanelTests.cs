@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -12,18 +11,12 @@ namespace LorriTro.Tests
     /// </summary>
     public class ManagementPanelTests
     {
-        /// <summary>
-        /// Logs out and answers the login dialog with each password in turn; waits, as Client.Start
-        /// does, until the alarm list opened after the login has searched.
-        /// </summary>
+        /// <summary>Logs out and answers the login dialog with each password in turn.</summary>
         static void SignInAgain(Client c, string id, params string[] passwords)
         {
-            foreach (string password in passwords)
-                c.When<CyroRia001>(f => { Client.Get<TextBox>(f, "TxtLoginID").Text = id; Client.Get<TextBox>(f, "TxtPassword").Text = password; Client.Click(f, "BtnLogin"); });
+            foreach (string password in passwords) c.Login(id, password);
             Client.Click(c.Main, "TSBtnLogout");
-            c.Pump();
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (c.Panel is CyroRia053Ctrl alarms && Client.Get<Timer>(alarms, "searchTimer").Enabled && DateTime.Now < end) c.Pump();
+            c.PumpAfterLogin();
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace LorriTro.Tests
             Client.Run(c =>
             {
                 string passwordLeft = null;
-                c.When<CyroRia001>(f => { Client.Get<TextBox>(f, "TxtLoginID").Text = id; Client.Get<TextBox>(f, "TxtPassword").Text = "wrong"; Client.Click(f, "BtnLogin"); });
+                c.Login(id, "wrong");
                 c.When<CyroRia001>(f => { passwordLeft = Client.Get<TextBox>(f, "TxtPassword").Text; Client.Click(f, "BtnCancel"); });
                 c.Main = new FrmMain();
                 c.Main.Show();

@@ -1280,9 +1280,8 @@ namespace TORTELIO.BFMainUI
 				grdSendFile[x-1,1]		= grdSendFile[x,1];
 				grdSendFile[x-1,2]		= grdSendFile[x,2];
 				grdSendFile[x-1,3]		= grdSendFile[x,3];
-				// hit.Row is the row from the last mouse-down or paint hit test, not necessarily
-				// x. The selection flags are swapped between x-1 and whatever row hit points at.
-				dtSendFile.DefaultView[x-1][4] = dtSendFile.DefaultView[hit.Row][4];
+				// The selection flags are swapped between x-1 and the current row x.
+				dtSendFile.DefaultView[x-1][4] = dtSendFile.DefaultView[x][4];
 
 				grdSendFile[x, 0]		= strUpSendFile;
 				grdSendFile[x, 1]		= strUpSaveFolder;
@@ -1302,7 +1301,7 @@ namespace TORTELIO.BFMainUI
 				{
 					grdSendFile[x, 3]	= false;
 				}
-				dtSendFile.DefaultView[hit.Row][4] = strUpIsSelected;
+				dtSendFile.DefaultView[x][4] = strUpIsSelected;
 
 				if(grdSendFile.IsSelected(x))
 				{
@@ -1373,9 +1372,8 @@ namespace TORTELIO.BFMainUI
 					grdSendFile[x, 3]	= false;
 				}
 
-				// This also writes to hit.Row rather than x, so the flag swap depends on the last
-				// hit test matching the current row.
-				dtSendFile.DefaultView[hit.Row][4] = strDownIsSelected;
+				// This completes the flag swap on the current row x.
+				dtSendFile.DefaultView[x][4] = strDownIsSelected;
 
 				if(grdSendFile.IsSelected(x))
 				{
@@ -2059,7 +2057,7 @@ namespace TORTELIO.BFMainUI
 					// path in column 0.
 					if(nColIndex != 0)
 					{
-						grdSendFile[grdSendFile.CurrentCell] = "";
+						grdSendFile[grdSendFile.CurrentCell] = (nColIndex == 1) ? (object)"" : (object)false;
 					}
 				}
 				

@@ -500,6 +500,7 @@ namespace TORTELIO.BFMainUI
                 {
                     CAccessDB.Rollback();
                     MessageBox.Show(this, exp.Message, Common.GetResourceString("MES_COMM_MSGTITLE"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
                 }
             }
             else

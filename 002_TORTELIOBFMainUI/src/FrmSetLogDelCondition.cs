@@ -350,6 +350,8 @@ namespace TORTELIO.BFMainUI
 		// Save to profile.
 
 		private bool SaveSetting() {
+			if (null == bpi)
+				return false;
 			bpi.nLogDelFlag = this.chkAutoDel.Checked ? 1 : 0;
 			bpi.nLogBackup = this.chkBackup.Checked ? 1 : 0;
 			// Only the value box of the checked unit is saved; the other box's value is dropped.

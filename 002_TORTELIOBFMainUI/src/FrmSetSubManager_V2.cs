@@ -509,16 +509,15 @@ namespace TORTELIO.BFMainUI
 				CAccessDB.BeginTransaction();
 				
 				// The rows are ordered by COMPUTER_ID, so all network rows for one sub-manager are
-				// next to each other. Every later row is merged into the row just before it: its
-				// clients move to the earlier network, and the later network is deleted.
+				// next to each other. Every later row is merged into the first row of its run: its
+				// clients move to that earlier network, and the later network is deleted.
 				DataRow drPre = null;
 				foreach (DataRow drCur in ds.Tables[0].Rows)
 				{
 					if (drPre != null)
 					{
-						// A run of three rows X, Y, Z for the same computer merges Z into Y after
-						// Y has already been merged into X. The clients still end up on X, because
-						// Y's clients were updated to X before Z's clients moved to Y.
+						// A run of three rows X, Y, Z for the same computer merges both Y and Z
+						// into X, because drPre stays on the first row of the run.
 						if (string.Compare(drPre["COMPUTER_ID"].ToString(), drCur["COMPUTER_ID"].ToString()) == 0)
 						{
 							// UPDATE BF_COMPUTER_M
@@ -538,6 +537,7 @@ namespace TORTELIO.BFMainUI
 							sb.AppendFormat("DELETE FROM BF_SUBMANAGER_M WHERE (NETWORK_ID = {0})",
 									drCur["NETWORK_ID"].ToString());
 							CAccessDB.NonQuery(sb.ToString());
+							continue;
 						}
 					}
 					drPre = drCur;
@@ -1380,7 +1380,7 @@ namespace TORTELIO.BFMainUI
 			}
 
 			// Dropping onto the sub-manager the clients came from is refused.
-			if (itemTarget != null && 
+			if (itemTarget != null && lsvSub.SelectedItems.Count > 0 &&
 				itemTarget != lsvSub.SelectedItems[0])
 			{
 				SetDragEffect(itemTarget);

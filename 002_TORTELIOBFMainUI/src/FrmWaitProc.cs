@@ -18,6 +18,8 @@ namespace TORTELIO.BFMainUI
 		private System.ComponentModel.Container components = null;
 		private string strProcName = null;
 		private string strProcParam = null;
+		private IntPtr hWndThis = IntPtr.Zero;
+		private IntPtr hWndOwner = IntPtr.Zero;
 
 		public FrmWaitProc(string strProcName)
 		{
@@ -74,6 +76,8 @@ namespace TORTELIO.BFMainUI
 			// The launch and wait run on a separate thread so Load returns and the UI thread keeps
 			// pumping messages.
 			Thread ThProcess = null;			// プロセスを立ち上げるスレッド
+			hWndThis = Handle;
+			hWndOwner = Owner.Handle;
 			if (strProcParam == null)
 				ThProcess = new System.Threading.Thread(new ThreadStart(ThreadProc));
 			else
@@ -90,7 +94,7 @@ namespace TORTELIO.BFMainUI
 					objProc.StartInfo.FileName = strProcName;
 					// The helper is given the owner form's window handle as a decimal string on
 					// its command line.
-					objProc.StartInfo.Arguments = Owner.Handle.ToString();
+					objProc.StartInfo.Arguments = hWndOwner.ToString();
 					objProc.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
 					objProc.Start();
 					// WinFormのハンドルを取得
@@ -107,7 +111,7 @@ namespace TORTELIO.BFMainUI
 					if( nfrmProcHndl == 0 ) 
 						return;
 					// 子画面設定
-					WinAPI.SetParent( nfrmProcHndl, (int)Handle );
+					WinAPI.SetParent( nfrmProcHndl, (int)hWndThis );
 					// Polls until the helper exits. Only then does the finally block close this
 					// form.
 					while( !( objProc.WaitForExit( 1 ) ) ){
@@ -120,7 +124,7 @@ namespace TORTELIO.BFMainUI
 			}finally{
 				// Runs on every path, including an error or a window that was never found, so the
 				// form never stays open without its helper.
-				Close();
+				BeginInvoke(new MethodInvoker(Close));
 			}
 		}
 
@@ -147,7 +151,7 @@ namespace TORTELIO.BFMainUI
 					if( nfrmProcHndl == 0 ) 
 						return;
 					// 子画面設定
-					WinAPI.SetParent( nfrmProcHndl, (int)Handle );
+					WinAPI.SetParent( nfrmProcHndl, (int)hWndThis );
 					while( !( objProc.WaitForExit( 1 ) ) ){
 						System.Threading.Thread.Sleep(100);
 					}
@@ -156,7 +160,7 @@ namespace TORTELIO.BFMainUI
 					return;
 				}
 			}finally{
-				Close();
+				BeginInvoke(new MethodInvoker(Close));
 			}
 		}
 	}

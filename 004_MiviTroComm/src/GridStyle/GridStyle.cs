@@ -118,11 +118,19 @@ namespace MiviTro.Comm.GridStyle
             {
                 // A new box is built because ImeMode is chosen in the MyTextBox constructor.
                 // ReadOnly, PassWordChar, Text and MaxLength set on the old box do not carry over.
+                DataGrid grid = textBox.Gird;
+                if (textBox.Parent != null)
+                    textBox.Parent.Controls.Remove(textBox);
                 textBox = new MyTextBox(value);         //创建实际的TEXTBOX
                 textBox.Visible = false;
                 textBox.BorderStyle = BorderStyle.None;
 
                 textBox.Validating += new System.ComponentModel.CancelEventHandler(this.textBox_Validating);
+                if (grid != null)
+                {
+                    grid.Controls.Add(textBox);
+                    textBox.Gird = grid;
+                }
                 isIPAddress = value;
             }
         }

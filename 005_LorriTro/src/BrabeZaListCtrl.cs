@@ -263,8 +263,8 @@ namespace LorriTro
             this.DgvUser.ClearSelection();
 
             //ボタンを非活性のままとする
-            this.BtnBack.Enabled = false;
-            // Back is always disabled here, whatever PageNo is. Update and delete stay disabled
+            this.BtnBack.Enabled = PageNo > 1;
+            // Back is enabled only after page 1. Update and delete stay disabled
             // until the user selects a row.
             this.BtnUpdate.Enabled = false;
             this.BtnDelete.Enabled = false;
@@ -280,10 +280,9 @@ namespace LorriTro
         {
             SysLog.MethodStartLog();
 
-            // The buttons are enabled on any selection change and nothing in this method disables
-            // them again.
-            this.BtnUpdate.Enabled = true;
-            this.BtnDelete.Enabled = true;
+            // The buttons are enabled only while a row is selected.
+            this.BtnUpdate.Enabled = this.DgvUser.SelectedRows.Count > 0;
+            this.BtnDelete.Enabled = this.DgvUser.SelectedRows.Count > 0;
 
             SysLog.MethodEndLog();
         }

@@ -111,8 +111,26 @@ namespace LorriTro
             else
             {
                 List<Tbl0031Data> list = new List<Tbl0031Data>();
-                AssetRegistServiceSoapClient client = new AssetRegistServiceSoapClient();
-                Response response = client.GetDeviceCommentM(selectedIndex).DeserializeObject() as Response;
+                Response response;
+                try
+                {
+                    AssetRegistServiceSoapClient client = new AssetRegistServiceSoapClient();
+                    response = client.GetDeviceCommentM(selectedIndex).DeserializeObject() as Response;
+                }
+                catch (Exception exception)
+                {
+                    if (((exception is TimeoutException) || (exception is EntryPointNotFoundException)) || (exception is EndpointNotFoundException))
+                    {
+                        SysLog.Fatal(Resource.MSG_00011F, exception);
+                    }
+                    else
+                    {
+                        SysLog.Error(Resource.MSG_00124E, exception);
+                    }
+                    MsgUtility.Error(Resource.MSG_00124E);
+                    SysLog.MethodEndLog();
+                    return;
+                }
                 if (response.Code == 0)
                 {
                     list = response.Data as List<Tbl0031Data>;
@@ -527,19 +545,31 @@ namespace LorriTro
         }
 
         /// <summary>
-        /// Runs on a worker thread. An exception thrown here is not caught locally and EndInvoke is
-        /// never called, so continueFlag keeps its previous value in that case.
+        /// Runs on a worker thread. EndInvoke is never called, so an exception from the service
+        /// call is caught here and reported by clearing continueFlag.
         /// </summary>
         private void ExecuteInsert(CyroRia008SearchData searchData)
         {
             SysLog.MethodStartLog();
             // All timeouts are raised to one hour because the server-side preparation for the
             // export can run far longer than the default binding limits.
-            AssetManagementServiceSoapClient client = new AssetManagementServiceSoapClient {
-                InnerChannel = { OperationTimeout = new TimeSpan(1, 0, 0) },
-                Endpoint = { Binding = { OpenTimeout = new TimeSpan(1, 0, 0), ReceiveTimeout = new TimeSpan(1, 0, 0), SendTimeout = new TimeSpan(1, 0, 0), CloseTimeout = new TimeSpan(1, 0, 0) } }
-            };
-            Response response = client.GetInvolvedInfoMakeData(searchData).DeserializeObject() as Response;
+            Response response;
+            try
+            {
+                AssetManagementServiceSoapClient client = new AssetManagementServiceSoapClient {
+                    InnerChannel = { OperationTimeout = new TimeSpan(1, 0, 0) },
+                    Endpoint = { Binding = { OpenTimeout = new TimeSpan(1, 0, 0), ReceiveTimeout = new TimeSpan(1, 0, 0), SendTimeout = new TimeSpan(1, 0, 0), CloseTimeout = new TimeSpan(1, 0, 0) } }
+                };
+                response = client.GetInvolvedInfoMakeData(searchData).DeserializeObject() as Response;
+            }
+            catch (Exception exception)
+            {
+                SysLog.Error(Resource.MSG_00096E, exception);
+                this.continueFlag = false;
+                this.CheckEndExportCSVStatus();
+                SysLog.MethodEndLog();
+                return;
+            }
             if (response.Code == 0)
             {
                 // continueFlag is the only channel back to BtnCSVOutput_Click, which reads it

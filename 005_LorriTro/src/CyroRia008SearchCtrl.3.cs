@@ -25,6 +25,7 @@ namespace LorriTro
             // Inserting at index 0 changes the caller's list itself, so each call adds another
             // blank row to the same masterResultData.
             masterResultData.Tbl0020Data.Insert(0, tbl0020Data);
+            CmbDeviceType.DataSource = null;
             CmbDeviceType.Items.Clear();
             // Binding takes the list with the blank row already in it, so the drop-down opens on
             // the empty entry.
@@ -36,6 +37,7 @@ namespace LorriTro
             tbl0021Data.Id = "-1";
             tbl0021Data.Allocation = string.Empty;
             masterResultData.Tbl0021Data.Insert(0, tbl0021Data);
+            CmbAllocation.DataSource = null;
             CmbAllocation.Items.Clear();
             CmbAllocation.DataSource = masterResultData.Tbl0021Data;
             CmbAllocation.DisplayMember = "Allocation";
@@ -45,6 +47,7 @@ namespace LorriTro
             tbl0019Data.Id = "-1";
             tbl0019Data.EquipmentType = string.Empty;
             masterResultData.Tbl0019Data.Insert(0, tbl0019Data);
+            CmbEquipmentType.DataSource = null;
             CmbEquipmentType.Items.Clear();
             CmbEquipmentType.DataSource = masterResultData.Tbl0019Data;
             CmbEquipmentType.DisplayMember = "EquipmentType";
@@ -54,6 +57,7 @@ namespace LorriTro
             tbl0018Data.Id = "-1";
             tbl0018Data.UseType = string.Empty;
             masterResultData.Tbl0018Data.Insert(0, tbl0018Data);
+            CmbUseType.DataSource = null;
             CmbUseType.Items.Clear();
             CmbUseType.DataSource = masterResultData.Tbl0018Data;
             CmbUseType.DisplayMember = "UseType";
@@ -63,6 +67,7 @@ namespace LorriTro
             tbl0017Data.Id = "-1";
             tbl0017Data.IntroductoryForm = string.Empty;
             masterResultData.Tbl0017Data.Insert(0, tbl0017Data);
+            CmbIntroductoryType.DataSource = null;
             CmbIntroductoryType.Items.Clear();
             CmbIntroductoryType.DataSource = masterResultData.Tbl0017Data;
             CmbIntroductoryType.DisplayMember = "IntroductoryForm";
@@ -85,6 +90,7 @@ namespace LorriTro
            tbl0032Data.Id = "-1";
            tbl0032Data.MainSegment = string.Empty;
            masterResultData.Tbl0032Data.Insert(0, tbl0032Data);
+           CmbSegment.DataSource = null;
            CmbSegment.Items.Clear();
            CmbSegment.DataSource = masterResultData.Tbl0032Data;
            CmbSegment.DisplayMember = "MainSegment";
@@ -94,6 +100,7 @@ namespace LorriTro
            tbl0033Data.Id = "-1";
            tbl0033Data.ApplyOS = string.Empty;
            masterResultData.Tbl0033Data.Insert(0, tbl0033Data);
+           CmbApplyOS.DataSource = null;
            CmbApplyOS.Items.Clear();
            CmbApplyOS.DataSource = masterResultData.Tbl0033Data;
            CmbApplyOS.DisplayMember = "ApplyOS";

@@ -445,7 +445,7 @@ namespace LorriTro
         private void TreeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
             //コントロールのAfterSelectイベントを呼び出す
-            AfterSelect(sender, e);
+            if (AfterSelect != null) AfterSelect(sender, e);
         }
         #endregion
 

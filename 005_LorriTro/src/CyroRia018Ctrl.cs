@@ -613,6 +613,10 @@ namespace LorriTro
                             break;
                         }
                     }
+                    else
+                    {
+                        break;
+                    }
                     i++;
                 }
             }

@@ -643,8 +643,12 @@ namespace LorriTro
                     }
 
 
-                    // A null list does not end the loop, so cntCsv moves on to the next chunk. The
-                    // loop stops only on a short chunk or an exception.
+                    // A null list ends the loop, as a short chunk does. Otherwise the loop stops
+                    // only on a short chunk or an exception.
+                    if (list == null)
+                    {
+                        break;
+                    }
                     if (list != null)
                     {
                         for (int i = 0; i < list.Count; i++)

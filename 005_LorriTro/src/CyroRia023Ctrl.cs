@@ -426,6 +426,10 @@ namespace LorriTro
                             break;
                         }
                     }
+                    else
+                    {
+                        break;
+                    }
 
                     pageNo++;
                 }

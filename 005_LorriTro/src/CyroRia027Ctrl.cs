@@ -435,9 +435,9 @@ namespace LorriTro
 
                     }
                     
-                    // ClearSelection raises SelectionChanged, which enables Update and Delete, so
-                    // disabling them must come after it; with the order reversed both buttons
-                    // would stay on with nothing selected.
+                    // ClearSelection raises SelectionChanged, which sets Update and Delete from the
+                    // selection; both are also turned off here after it, so they stay off with
+                    // nothing selected.
                     this.DgvEmployees.ClearSelection();
                     this.BtnUpdate.Enabled = false;
                     this.BtnDelete.Enabled = false;
@@ -545,10 +545,10 @@ namespace LorriTro
         {
             SysLog.MethodStartLog();
 
-            // Any selection change turns both on, including one raised by ClearSelection;
-            // GetEmpList turns them off again after loading a page.
-            this.BtnUpdate.Enabled = true;
-            this.BtnDelete.Enabled = true;
+            // Any selection change, including one raised by ClearSelection, turns both on only
+            // while a row is selected; GetEmpList also turns them off after loading a page.
+            this.BtnUpdate.Enabled = this.DgvEmployees.SelectedRows.Count > 0;
+            this.BtnDelete.Enabled = this.DgvEmployees.SelectedRows.Count > 0;
 
             SysLog.MethodEndLog();
         }

@@ -402,7 +402,7 @@ namespace LorriTro
             tbl0001Data.ManagerNote = this.TxtManagerNote.Text;
             //決裁者
             tbl0001Data.ApplyCode = this.TxtApplyCode.Text;
-            this.TxtApplyName.Text = tbl0001Data.ApplyName;
+            tbl0001Data.ApplyName = this.TxtApplyName.Text;
             // The apply department code is sent only when not empty, so an empty box leaves the
             // field unset.
             if (!this.TxtApplyDeptCode.Text.Equals(string.Empty))

@@ -342,12 +342,11 @@ namespace LorriTro
             }
 
 
-            // The pattern is not anchored, so it only requires six colon-separated groups
-            // somewhere in the text; groups of more than two characters and non-hex letters also
-            // pass. MaxLength 17 on the text box limits the input to six two-character groups with
-            // five colons.
-            Regex txtMacAddressregex = new Regex(@"[0-9a-zA-Z][0-9a-zA-Z]+:[0-9a-zA-Z][0-9a-zA-Z]+:[0-9a-zA-Z][0-9a-zA-Z]+:" +
-                                    "[0-9a-zA-Z][0-9a-zA-Z]+:[0-9a-zA-Z][0-9a-zA-Z]+:[0-9a-zA-Z][0-9a-zA-Z]");
+            // The pattern is anchored, so the whole text must be six colon-separated groups of
+            // exactly two hex digits. MaxLength 17 on the text box limits the input to six
+            // two-character groups with five colons.
+            Regex txtMacAddressregex = new Regex(@"^[0-9a-fA-F][0-9a-fA-F]:[0-9a-fA-F][0-9a-fA-F]:[0-9a-fA-F][0-9a-fA-F]:" +
+                                    "[0-9a-fA-F][0-9a-fA-F]:[0-9a-fA-F][0-9a-fA-F]:[0-9a-fA-F][0-9a-fA-F]$");
             if (!this.TxtMacAddress.Text.Equals(string.Empty) && !txtMacAddressregex.IsMatch(this.TxtMacAddress.Text))
             {
                 message += Resource.MSG_00227E + "\n";
@@ -719,9 +718,10 @@ namespace LorriTro
         {
             SysLog.MethodStartLog();
 
-            // Clear empties only the computer and asset number text. It leaves TxtComputer.Tag as
-            // it is, so FormDataToBean still sends the last picked AssetId.
+            // Clear empties the computer and asset number text and resets TxtComputer.Tag, so
+            // FormDataToBean no longer sends the last picked AssetId.
             TxtComputer.Text = string.Empty;
+            TxtComputer.Tag = null;
             TxtAssetNumber.Text = string.Empty;
 
             SysLog.MethodEndLog();

@@ -130,9 +130,10 @@ namespace LorriTro
             else if (this.tbl0008Data != null && "-2".Equals(tbl0008Data.Id))
             {
                 // Only "-2" is kept here. BtnRegister_Click checks it to skip SoftLinkUpdate after
-                // a new registration. The Id itself stays "-2" and is copied into the data sent to
+                // a new registration. The Id itself is then cleared so GetSearchData sends no Id to
                 // Register.
                 noEntryFlag = tbl0008Data.Id;
+                tbl0008Data.Id = null;
                 this.FormContentSet(tbl0008Data);
 
                 this.mintOperationMode = 0; // 遷移区分は「新規登録」

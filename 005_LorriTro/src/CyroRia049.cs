@@ -311,6 +311,8 @@ namespace LorriTro
             }
             //サービス正常稼働検知
             List<Tbl0031Data> list = new List<Tbl0031Data>();
+            try
+            {
             AssetRegistServiceSoapClient master = new AssetRegistServiceSoapClient();
 
             // デバイス詳細取得APIを実行
@@ -331,6 +333,23 @@ namespace LorriTro
                 this.Form049SearchCtrl.CmbDeviceComment.DataSource = list;
                 this.Form049SearchCtrl.CmbDeviceComment.DisplayMember = "DeviceComment";
                 this.Form049SearchCtrl.CmbDeviceComment.ValueMember = "id";
+            }
+            }
+            catch (Exception ex)
+            {
+                if ((ex is TimeoutException) ||
+                (ex is EntryPointNotFoundException) ||
+                (ex is System.ServiceModel.EndpointNotFoundException))
+                {
+                    SysLog.Fatal(Resource.MSG_00011F, ex);
+                }
+                else
+                {
+                    SysLog.Error(Resource.MSG_00124E, ex);
+                }
+
+                // メッセージ制御を使用してメッセージを表示する
+                MsgUtility.Error(Resource.MSG_00124E);
             }
 
             SysLog.MethodEndLog();

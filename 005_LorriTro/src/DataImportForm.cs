@@ -474,9 +474,20 @@ namespace LorriTro
             this.CmbImportType.Enabled = false;
             this.TxtTargetPath.Enabled = false;
 
-            // If Start throws (for example the program cannot be launched), the controls disabled
-            // above stay disabled and the close box stays hidden, because ProcExit never runs.
-            proc.Start();
+            // If Start throws (for example the program cannot be launched), ProcExit is called
+            // directly so the controls disabled above are enabled again and the close box returns.
+            try
+            {
+                proc.Start();
+            }
+            catch (Exception ex)
+            {
+                this.TxtExecLog.Text += ex.Message + "\r\n";
+                SysLog.Error(ex.Message);
+                this.ProcExit(proc, EventArgs.Empty);
+                proc.Close();
+                return;
+            }
             proc.BeginOutputReadLine();
 
             // Spins on the UI thread until ProcExit sets procExit; DoEvents keeps the form

@@ -398,11 +398,12 @@ namespace LorriTro
             // Clearing currentBtn stops the next SwitchPanel from resetting the icon of a control
             // from the previous session.
             this.currentBtn = null;
+            PanelMain.Controls.Clear();
 
             if (this.formCtrl010 != null)
             {
-                // These fields are set to null without calling Dispose. The controls can stay in
-                // PanelMain until the next CreatePanel clears it.
+                // These fields are set to null without calling Dispose. PanelMain is cleared
+                // above, so no control from the previous session stays on screen.
                 this.formCtrl010 = null;
             }
             if (this.formCtrl023 != null)

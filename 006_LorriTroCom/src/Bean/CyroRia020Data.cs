@@ -14,13 +14,13 @@ namespace LorriTro.Com.Bean
         /// <summary>
         /// ライセンス情報
         /// </summary>
-        [XmlAttribute]
+        [XmlArray]
         public List<Tbl0013Data> Tbl0013Data { get; set; }
 
         /// <summary>
         /// ライセンスリンク情報
         /// </summary>
-        [XmlAttribute]
+        [XmlArray]
         public List<InventorySoftLinkInfo> InventorySoftLinkInfo { get; set; }
         #endregion
     }

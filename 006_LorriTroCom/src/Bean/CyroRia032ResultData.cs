@@ -32,13 +32,13 @@ namespace LorriTro.Com.Bean
         /// <summary>
         /// ソフト情報取得結果
         /// </summary>
-        [XmlAttribute]
+        [XmlArray]
         public List<SoftInventoryInfo> SoftInventoryInfo { get; set; }
 
         /// <summary>
         /// ハード情報取得結果
         /// </summary>
-        [XmlAttribute]
+        [XmlElement]
         public HardInventoryInfo HardInventoryInfo { get; set; }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace LorriTro.Com.Bean
         /// <summary>
         /// ネットワークカード情報取得結果
         /// </summary>
-        [XmlAttribute]
+        [XmlArray]
         public List<Tbl0002Data> NetCardInfo { get; set; }
 
         #endregion

@@ -116,7 +116,7 @@ namespace LorriTro.Com.Function
         /// <returns>処理結果(Ture：文字セットに半角文字</returns>
         public static bool CheckOnlyByte(string strValue)
         {
-            if (Regex.IsMatch(strValue, "^[ -~｡-\uFFEF]+"))
+            if (Regex.IsMatch(strValue, "^[ -~｡-\uFFEF]+$"))
             {
                 return true;
             }

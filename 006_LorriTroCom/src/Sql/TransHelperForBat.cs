@@ -142,6 +142,10 @@ namespace LorriTro.Com.Sql
 					scopeConn = new SqlConnection(ConnectionStr);
 					scopeConn.Open();
 				}
+				else if (scopeConn.State == ConnectionState.Closed)
+				{
+					scopeConn.Open();
+				}
 			}
 			catch(SqlException ex)
 			{
@@ -345,9 +349,20 @@ namespace LorriTro.Com.Sql
 				{
 					scopeCmd.Parameters.AddRange(values);
 				}
-				int count = Convert.ToInt32(scopeCmd.ExecuteScalar());
-				scopeCmd.Parameters.Clear();
-				return count;
+				try
+				{
+					Object scalar = scopeCmd.ExecuteScalar();
+					// result > DBNull.Value
+					if (scalar is DBNull)
+					{
+						return -1;
+					}
+					return Convert.ToInt32(scalar);
+				}
+				finally
+				{
+					scopeCmd.Parameters.Clear();
+				}
 			}
 			else
 			{

@@ -144,7 +144,7 @@ namespace LorriTro.Com.Sql
             }
             else
             {
-                return "'" + str + "'";
+                return "'" + AntiSanitize(str) + "'";
             }
         }
 

@@ -15,9 +15,9 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 			try
 			{
 				RegistryKey RegKey = Registry.LocalMachine;
-				// Opens the key writable under HKLM, so even reads need administrative rights; on
-				// failure the default is returned.
-				RegistryKey subKey = RegKey.OpenSubKey(strRegKey,true);
+				// Opens the key read-only under HKLM; writable access is only requested when a
+				// value has to be written. On failure the default is returned.
+				RegistryKey subKey = RegKey.OpenSubKey(strRegKey,false);
 
 				if (subKey == null)
 				{
@@ -40,6 +40,8 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 				{
 					// A missing value is written back as the default, so the first read also
 					// persists it.
+					subKey.Close();
+					subKey = RegKey.CreateSubKey(strRegKey);
 					subKey.SetValue(strRegItem, RegValue);
 					subKey.Close();
 					return RegValue;
@@ -63,7 +65,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 			try
 			{
 				RegistryKey RegKey = Registry.LocalMachine;
-				RegistryKey subKey = RegKey.OpenSubKey(strRegKey,true);
+				RegistryKey subKey = RegKey.OpenSubKey(strRegKey,false);
 
 				if (subKey==null)
 				{
@@ -82,6 +84,8 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 				object retValue = subKey.GetValue(strRegItem);
 				if(retValue == null)
 				{
+					subKey.Close();
+					subKey = RegKey.CreateSubKey(strRegKey);
 					subKey.SetValue(strRegItem, RegValue);
 					subKey.Close();
 					return RegValue;
@@ -89,9 +93,8 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 				else
 				{
 					subKey.Close();
-					// GetHashCode of a boxed Int32 equals the integer itself; for a string value
-					// it would give a hash instead.
-					return retValue.GetHashCode();
+					// Converts both a stored Int32 and a numeric string to the integer value.
+					return Convert.ToInt32(retValue);
 				}
 			}
 			catch

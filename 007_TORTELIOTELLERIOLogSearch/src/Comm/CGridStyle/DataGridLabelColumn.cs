@@ -394,7 +394,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
 			// cell gives a 94 by 22 box.
 			DataGrid gird = DataGridTableStyle.DataGrid;
 
-			if (!CanEdit)
+			if (!CanEdit || readOnly)
 			{
 				this.textBox.Visible = false;
 				return;
@@ -561,7 +561,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
 			// be boxed ints.
 			CLogDataGrid grd = (CLogDataGrid)this.DataGridTableStyle.DataGrid;
 			string strData = ((DataTable)grd.DataSource).DefaultView[rowNum].Row[0].ToString();
-			if(strData[strData.Length-1] != '0')
+			if(strData.Length == 0 || strData[strData.Length-1] != '0')
 			{
 				//全行選択されている場合は何もしない
 				bool bAllSelect = false;

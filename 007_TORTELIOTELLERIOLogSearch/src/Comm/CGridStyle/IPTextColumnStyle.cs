@@ -72,6 +72,8 @@ namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
 		protected override void Abort(int rowNum) {
 			isEditing = false;
 			textBox.TextChanged -= new EventHandler(textBox_TextChanged);
+			textBox.Bounds = Rectangle.Empty;
+			textBox.Visible = false;
 			Invalidate();
 		}
 		protected override bool Commit(CurrencyManager dataSource,int rowNum) 
@@ -116,7 +118,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
 		protected override void Edit(CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string instantText, bool cellIsVisible) 
 		{
 			DataGrid g = this.DataGridTableStyle.DataGrid;
-			if(!CanEdit)
+			if(!CanEdit || readOnly)
 			{
 				textBox.Visible = false;	
 				return;

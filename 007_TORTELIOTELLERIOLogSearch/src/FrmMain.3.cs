@@ -2308,9 +2308,11 @@ namespace TORTELIO.TELLERIOLogSearch
 
 			//検索結果ボタン
 			this.btnSearchResult.Size			= new System.Drawing.Size(952, 23);
+			this.btnSearchResult.Click			-= new System.EventHandler(this.btnSearchResult_Click);
 			this.btnSearchResult.Click			+= new System.EventHandler(this.btnSearchResult_Click);
 
 			//ファイルトレースメニュー
+			this.mnuTraceLog.Click		-= new System.EventHandler(this.mnuTraceLog_Click);
 			this.mnuTraceLog.Click		+= new System.EventHandler(this.mnuTraceLog_Click);
 
             //スプリッター２

@@ -84,9 +84,9 @@ namespace OrgImport.Comm
                     return RegValue;
                 }
                 regRead.Close();
-                // A value stored by the int overload of SetRegistryValueEx comes back as an Int32,
-                // whose GetHashCode is the number itself, e.g. 600 gives 600.
-                return intRegValue.GetHashCode();
+                // A value stored by the int overload of SetRegistryValueEx comes back as an Int32;
+                // a numeric string value is converted to its number, e.g. "600" gives 600.
+                return Convert.ToInt32(intRegValue);
             }
             catch
             {

@@ -446,8 +446,7 @@ namespace OrgImport
 						Computer_UpdateData(i);
 
 						//単項目更新、挿入処理（差分以外）
-						COMPUTER_Result = Computer_ExecInsertSql(i);
-						if (COMPUTER_Result != 1)
+						if (Computer_ExecInsertSql(i) != 1)
 						{
 							SysLog.Error("COMPUTER_NAME:[" + tbl_COMPUTER[i].COMPUTER_NAME + "]" + Properties.Resources.MSG_COMPUTER_CSV_INSERT_FAILED);
 							COMPUTER_Result = -2;

@@ -461,8 +461,8 @@ namespace OrgImport
             }
             catch (Exception ex)
             {
-                // A primary-key violation returns -1, which new import counts as a failure. Other
-                // exceptions return 0, which only differential import treats as a failure.
+                // A primary-key violation returns -1, which both imports count as a failure. Other
+                // exceptions return 0, which both imports also treat as a failure.
                 if (ex.Message.IndexOf("US_DEPARTMENT_M_PK") != -1)
                 {
                     SysLog.Error("DEP_CODE:[" + tbl_Dept[nNum].DEP_CODE + "]" + Resources.MSG_DEPARTMENT_CSV_INSERT_FAILED);
@@ -685,8 +685,8 @@ namespace OrgImport
                     EscapeSql(tblDept.P_DEP_UID == "0" ? tblDept.P_DEP_UID : tblDept.P_DEP_UID.PadLeft(10, '0')),
                     EscapeSql(tblDept.DEP_NAME),
                     EscapeSql(tblDept.DEP_ALIAS),
-                    SqlNumber(tblDept.DEP_CLASS_CODE),
-                    SqlNumber(tblDept.SHOW_ORDER),
+                    string.IsNullOrEmpty(tblDept.DEP_CLASS_CODE) ? "NULL" : SqlNumber(tblDept.DEP_CLASS_CODE),
+                    string.IsNullOrEmpty(tblDept.SHOW_ORDER) ? "NULL" : SqlNumber(tblDept.SHOW_ORDER),
                     EscapeSql(tblDept.CO_CODE == "0" ? tblDept.CO_CODE : tblDept.CO_CODE.PadLeft(10, '0')),
                     EscapeSql(tblDept.CO_CODE),
                     EscapeSql(tblDept.CO_NAME),
@@ -725,9 +725,9 @@ namespace OrgImport
                                 nRes = CAccessDB.NonQuery(strExecSql);
                                 SysLog.Info("[US_DEP_PARENT_SEARCH] INSERT 件数:" + nRes);
 
-                                // An updated company row is always re-linked to parent "0" at
-                                // level 1, whatever its P_DEP_UID is.
-                                strExecSql = "insert US_DEP_PARENT_SEARCH (DEP_UID,LEVEL_NO,L_DEP_UID)VALUES( '" + EscapeSql(tblDept.DEP_UID.PadLeft(10, '0')) + "', 1,'0')";
+                                // An updated company row is re-linked at level 1 to its
+                                // P_DEP_UID.
+                                strExecSql = "insert US_DEP_PARENT_SEARCH (DEP_UID,LEVEL_NO,L_DEP_UID)VALUES( '" + EscapeSql(tblDept.DEP_UID.PadLeft(10, '0')) + "', 1,'" + EscapeSql(tblDept.P_DEP_UID == "0" ? tblDept.P_DEP_UID : tblDept.P_DEP_UID.PadLeft(10, '0')) + "')";
 
                                 //SQL EXEC
                                 nRes = CAccessDB.NonQuery(strExecSql);
@@ -790,8 +790,8 @@ namespace OrgImport
             {
                 string depUID = "";
                 // The UID is read before deleting, because the lookup, BF and ID tables are keyed
-                // by DEP_UID and not by code. The result is true as soon as the department DELETE
-                // runs without error, even when it matches zero rows.
+                // by DEP_UID and not by code. The result is true only when the department DELETE
+                // removes at least one row.
                 int nCount = ImportDeptSql.Dept_UID_By_DEP_CODE(tblDept.DEP_CODE,ref depUID);
 
                 if (nCount > 0)
@@ -799,7 +799,7 @@ namespace OrgImport
                     //部署情報の削除
                     sbSQL.AppendFormat("DELETE FROM US_DEPARTMENT_M  WHERE DEP_CODE='{0}' AND CO_CODE='{1}' ", EscapeSql(tblDept.DEP_CODE), EscapeSql(tblDept.CO_CODE));
                     int nRes = CAccessDB.NonQuery(sbSQL.ToString());
-                    if (nRes >= 0)
+                    if (nRes > 0)
                     {
                         bReult = true;
                         SysLog.Info("[US_DEPARTMENT_M] DELETE 件数:" + nRes);
@@ -865,7 +865,7 @@ namespace OrgImport
                     for (int i = 1; i < tbl_Dept.Count; i++)
                     {
                         Dept_UpdateData(i);
-                        if (Dept_ExecInsertSql(i) == -1)
+                        if (Dept_ExecInsertSql(i) != 1)
                         {
                             SysLog.Error("DEP_CODE:[" + tbl_Dept[i].DEP_CODE + "]" + Resources.MSG_DEPARTMENT_CSV_INSERT_FAILED);
                             nReult = -2;

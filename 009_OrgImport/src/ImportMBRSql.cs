@@ -455,9 +455,9 @@ namespace OrgImport
                                         sCode, sName);
                 }
                 int result = CAccessDB.NonQuery(sb.ToString());
-                // Success means the statement ran. A row that matched nothing still counts as a
-                // successful delete.
-                if (result >= 0)
+                // Success means at least one member row was deleted. A row that matched nothing
+                // counts as a failed delete and leaves the UID table untouched.
+                if (result > 0)
                 {
                     ret = true;
                     SysLog.Info("[BF_COMPUTER_M] DELETE 件数:" + result.ToString());

@@ -527,6 +527,8 @@ namespace OrgImport
                             POL_INSERT_SuccessCount++;
                     }
                 }
+                else
+                    nRet = -1;
 
             }
             catch (Exception ex)

@@ -351,8 +351,8 @@ namespace OrgImport
 			{
 				//COUNT SQL文作成
 				stb.AppendFormat("SELECT COUNT(1) AS CN FROM BF_SUB_COMPANY_M WHERE PARENT_COMPANY_UID='{0}' AND SUB_COMPANY_UID = '{1}' AND TYPE_NAME = '{2}' AND CONTENT = '{3}'",
-				  EscapeSql(tblSUB_COMPANY.PARENT_COMPANY_UID.PadLeft(10, '0')),
-				  EscapeSql(tblSUB_COMPANY.SUB_COMPANY_UID.PadLeft(10, '0')),
+				  EscapeSql(tblSUB_COMPANY.PARENT_COMPANY_UID == "0" ? "0" : tblSUB_COMPANY.PARENT_COMPANY_UID.PadLeft(10, '0')),
+				  EscapeSql(tblSUB_COMPANY.SUB_COMPANY_UID == "0" ? "0" : tblSUB_COMPANY.SUB_COMPANY_UID.PadLeft(10, '0')),
 				  EscapeSql(tblSUB_COMPANY.TYPE_NAME),
 				  EscapeSql(tblSUB_COMPANY.CONTENT)
 				  );
@@ -404,8 +404,8 @@ namespace OrgImport
 				//UPDATE SQL文作成
 				stb.AppendFormat("UPDATE BF_SUB_COMPANY_M SET CONTENT='{0}' WHERE PARENT_COMPANY_UID='{1}' AND SUB_COMPANY_UID = '{2}' AND TYPE_NAME = '{3}'",
 				  EscapeSql(tblSUB_COMPANY.CONTENT),
-				  EscapeSql(tblSUB_COMPANY.PARENT_COMPANY_UID.PadLeft(10, '0')),
-				  EscapeSql(tblSUB_COMPANY.SUB_COMPANY_UID.PadLeft(10, '0')),
+				  EscapeSql(tblSUB_COMPANY.PARENT_COMPANY_UID == "0" ? "0" : tblSUB_COMPANY.PARENT_COMPANY_UID.PadLeft(10, '0')),
+				  EscapeSql(tblSUB_COMPANY.SUB_COMPANY_UID == "0" ? "0" : tblSUB_COMPANY.SUB_COMPANY_UID.PadLeft(10, '0')),
 				  EscapeSql(tblSUB_COMPANY.TYPE_NAME)
 				  );
 
@@ -450,10 +450,11 @@ namespace OrgImport
 			try
 			{
 				//DELETE SQL文作成
-				stb.AppendFormat("DELETE FROM BF_SUB_COMPANY_M WHERE PARENT_COMPANY_UID='{0}' AND SUB_COMPANY_UID = '{1}' AND TYPE_NAME = '{2}'",
-				  EscapeSql(tblSUB_COMPANY.PARENT_COMPANY_UID.PadLeft(10, '0')),
-				  EscapeSql(tblSUB_COMPANY.SUB_COMPANY_UID.PadLeft(10, '0')),
-				  EscapeSql(tblSUB_COMPANY.TYPE_NAME)
+				stb.AppendFormat("DELETE FROM BF_SUB_COMPANY_M WHERE PARENT_COMPANY_UID='{0}' AND SUB_COMPANY_UID = '{1}' AND TYPE_NAME = '{2}' AND CONTENT = '{3}'",
+				  EscapeSql(tblSUB_COMPANY.PARENT_COMPANY_UID == "0" ? "0" : tblSUB_COMPANY.PARENT_COMPANY_UID.PadLeft(10, '0')),
+				  EscapeSql(tblSUB_COMPANY.SUB_COMPANY_UID == "0" ? "0" : tblSUB_COMPANY.SUB_COMPANY_UID.PadLeft(10, '0')),
+				  EscapeSql(tblSUB_COMPANY.TYPE_NAME),
+				  EscapeSql(tblSUB_COMPANY.CONTENT)
 				  );
 				//DELETE 文　実行
 				int cnt = Comm.CAccessDB.NonQuery(stb.ToString());
@@ -502,13 +503,13 @@ namespace OrgImport
 						// UIDs and policy IDs are resolved just before each insert, after the
 						// table has been cleared.
 						SUB_COMPANY_UpdateData(i);
-						sqlRet = SUB_COMPANY_ExecInsertSql(i);
-						if (sqlRet != 1)
+						int nrtn = SUB_COMPANY_ExecInsertSql(i);
+						if (nrtn != 1)
 						{
 							//データ異常
 							SysLog.Error("SUB_COMPANY_NAME:[" + tbl_SUB_COMPANY[i].SUB_COMPANY_CODE + "]" + Properties.Resources.MSG_SUB_COMPANY_CSV_INSERT_FAILED);
-							// A failed row sets -2, but the next row's insert result overwrites
-							// it. The final value reflects only the last row.
+							// A failed row sets -2, and later rows do not overwrite
+							// it. The final value reflects any failed row.
 							sqlRet = -2;
 							SUB_COMPANY_INSERT_FailedCount++;
 						}

@@ -326,7 +326,7 @@ namespace OrgImport
             try
             {
                 // This removes every row. USER_New_Import inserts only after this returns true. If
-                // it fails, nothing is inserted and the method still returns 1.
+                // it fails, nothing is inserted and the method returns -1.
                 sql = @"DELETE FROM BF_USER_M";
                 if (!string.IsNullOrEmpty(sql))
                 {
@@ -507,6 +507,10 @@ namespace OrgImport
                         }
                         USER_INSERT_SuccessCount++;
                     }
+                }
+                else
+                {
+                    nreturn = -1;
                 }
             }
             catch (System.Exception ex)

@@ -840,10 +840,15 @@ namespace OrgImport
             MemberList.Clear();
             AttachList.Clear();
             SubCompanyList.Clear();
+            DeptList = new List<List<string>>();
+            UserList = new List<List<string>>();
+            ComputerList = new List<List<string>>();
+            PolicyList = new List<List<string>>();
+            AuthorityList = new List<List<string>>();
             //--- DEPARTMENT_CSVファイルを開き
             string fileName = "";
             // Only files marked present in ImportTableCount are read. In update mode the other
-            // lists are left as they are.
+            // lists stay empty.
             if (ImportTableCount[Resources.CSV_DEPARTMENT_FILE_NAME])
             {
                 fileName = dirCSV.Path + "\\" + Resources.CSV_DEPARTMENT_FILE_NAME;

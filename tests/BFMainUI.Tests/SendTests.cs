@@ -72,6 +72,43 @@ namespace BFMainUI.Tests
         }
 
         [Fact]
+        public void FileRowMovedUpKeepsItsChoiceAndDeleteUnticksACheckBox()
+        {
+            Org.Touch();
+            string dir = Path.Combine(Bf.RunDir, "sendup" + Bf.N);
+            Directory.CreateDirectory(dir);
+            FrmSendFile f = Bf.Open(() => new FrmSendFile(Targets));
+            DataTable files = Bf.Get<DataTable>(f, "dtSendFile");
+            DataGrid grid = Bf.Get<DataGrid>(f, "grdSendFile");
+            foreach (string name in new[] { "a.txt", "b.txt" })
+            {
+                File.WriteAllText(Path.Combine(dir, name), name);
+                Bf.Run(() => Bf.Click(f, "btnAddFile"), other: Bf.SaveAs(Path.Combine(dir, name)));
+            }
+            Bf.Run(() =>
+            {
+                // a click on the first row; then the ticked second row, not chosen, is made current and moved up
+                System.Drawing.Rectangle first = grid.GetCellBounds(0, 0);
+                grid.CurrentCell = new DataGridCell(0, 0);
+                Bf.Call(f, "grdSendFile_MouseDown", grid, new MouseEventArgs(MouseButtons.Left, 1, first.X + 2, first.Y + 2, 0));
+                grid.CurrentCell = new DataGridCell(1, 0);
+                files.Rows[0][4] = "1";
+                files.Rows[1][4] = "0";
+                files.Rows[1][2] = true;
+                Bf.Call(f, "SelectRows");
+                Bf.Click(f, "btnUp");
+            });
+            Assert.Equal(new[] { "b.txt|True|0", "a.txt|False|1" }, files.Rows.Cast<DataRow>().Select(r => Path.GetFileName((string)r[0]) + "|" + r[2] + "|" + r[4]));
+            Bf.Run(() =>
+            {
+                grid.CurrentCell = new DataGridCell(0, 2);
+                Bf.Call(f, "grdSendFile_KeyDown", grid, new KeyEventArgs(Keys.Delete));
+            });
+            Assert.Equal(false, files.Rows[0][2]);
+            Bf.Run(() => f.Close());
+        }
+
+        [Fact]
         public void PolicySentNowIsTheFileOfTheSelectedRowAfterSorting()
         {
             Org.Touch();

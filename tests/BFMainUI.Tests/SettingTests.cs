@@ -104,6 +104,29 @@ namespace BFMainUI.Tests
         }
 
         [Fact]
+        public void SubManagerOfSeveralOldNetworksKeepsAllItsClientsOnTheFirst()
+        {
+            Org.Touch();
+            int net = int.Parse(Bf.Value("SELECT ISNULL(MAX(NETWORK_ID), 1) FROM BF_SUBMANAGER_M"));
+            int mgr = int.Parse(Bf.Value("SELECT ISNULL(MAX(MANAGER_ID), 1) FROM BF_SUBMANAGER_M"));
+            string sub = "54" + Bf.N, client = "55" + Bf.N;
+            // a sub-manager of the old version with three networks, its client on the last
+            for (int i = 1; i <= 3; i++)
+            {
+                Bf.Exec("INSERT INTO BF_NETWORK_M (NETWORK_ID) VALUES (?)", net + i);
+                Bf.Exec("INSERT INTO BF_SUBMANAGER_M (MANAGER_ID, COMPUTER_ID, NETWORK_ID, MAIN_FLAG) VALUES (?, ?, ?, 0)", mgr + i, sub, net + i);
+            }
+            Bf.Exec("INSERT INTO BF_COMPUTER_M (COMPUTER_ID, COMPUTER_NAME, DEP_UID, IPADRESS, NETWORK_ID) VALUES (?, ?, '', ?, ?)", client, "PCV1" + Bf.N, "10.3." + (int.Parse(Bf.N) % 250) + ".13", net + 3);
+
+            FrmSetSubManager_V2 f = Bf.Open(() => new FrmSetSubManager_V2());
+            Bf.Run(() => f.Close());
+            Assert.Equal((net + 1).ToString(), Bf.Value("SELECT NETWORK_ID FROM BF_COMPUTER_M WHERE COMPUTER_ID = ?", client));
+            Assert.Equal(new[] { (net + 1).ToString() }, Bf.Column("SELECT NETWORK_ID FROM BF_SUBMANAGER_M WHERE COMPUTER_ID = ?", "BarrierFrame", sub));
+            // the sub-manager (no computer row) is taken away again, so the next save does not meet it
+            Bf.Exec("DELETE FROM BF_SUBMANAGER_M WHERE COMPUTER_ID = ?", sub);
+        }
+
+        [Fact]
         public void AlertMailSettingsAreWrittenAndReadBackAndBadSenderIsRefused()
         {
             FrmSetAlertNotice f = Bf.Open(() => new FrmSetAlertNotice());

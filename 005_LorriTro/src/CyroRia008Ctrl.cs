@@ -711,12 +711,16 @@ namespace LorriTro
                         this.frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf(new object[] { (int) num3 }));
                         Application.DoEvents();
                         // A page with fewer than 2000 rows is taken as the last one, so the server
-                        // page size must stay 2000 for this to stop correctly; a null page never
-                        // breaks and requests the next page number.
+                        // page size must stay 2000 for this to stop correctly; a null page also
+                        // ends the loop.
                         if (list2.Count < 0x7d0)
                         {
                             break;
                         }
+                    }
+                    else
+                    {
+                        break;
                     }
                     num4++;
                 }

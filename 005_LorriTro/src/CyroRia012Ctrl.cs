@@ -689,8 +689,16 @@ namespace LorriTro
             masterClient.Endpoint.Binding.SendTimeout = new TimeSpan(1, 0, 0);
             masterClient.Endpoint.Binding.CloseTimeout = new TimeSpan(1, 0, 0);
 
-            Response res = XmlUtility.DeserializeObject(masterClient.GetLicenceInfoMakeData(searchData)) as Response;
-            if (res.Code == 0)
+            Response res = null;
+            try
+            {
+                res = XmlUtility.DeserializeObject(masterClient.GetLicenceInfoMakeData(searchData)) as Response;
+            }
+            catch (Exception ex)
+            {
+                SysLog.Error(Resource.MSG_00125E, ex);
+            }
+            if (res != null && res.Code == 0)
             {
                 continueFlag = true;
                 
@@ -838,6 +846,10 @@ namespace LorriTro
                             {
                                 break;
                             }
+                        }
+                        else
+                        {
+                            break;
                         }
                         gotPage++;
                     }

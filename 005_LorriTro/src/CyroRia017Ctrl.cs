@@ -1488,7 +1488,16 @@ public class CyroRia017Ctrl : System.Windows.Forms.UserControl
         licenceService.Endpoint.Binding.SendTimeout = new TimeSpan(1, 0, 0);
         licenceService.Endpoint.Binding.CloseTimeout = new TimeSpan(1, 0, 0);
 
-        if (((LorriTro.Com.Response)XmlUtility.DeserializeObject(licenceService.GetSoftGrCSVInfoMakeData(wkForm016Data))).Code == 0)
+        LorriTro.Com.Response wkResponse = null;
+        try
+        {
+            wkResponse = (LorriTro.Com.Response)XmlUtility.DeserializeObject(licenceService.GetSoftGrCSVInfoMakeData(wkForm016Data));
+        }
+        catch (Exception ex)
+        {
+            LorriTro.Com.SysLog.Error(Resource.MSG_00089E, ex);
+        }
+        if (wkResponse != null && wkResponse.Code == 0)
         {
             continueFlag = true;
         }

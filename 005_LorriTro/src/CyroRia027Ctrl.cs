@@ -873,8 +873,7 @@ namespace LorriTro
                             throw new System.Exception(response.Message);
                         }
 
-                        // A null page adds no rows and does not stop the loop; page still moves
-                        // on.
+                        // A null page adds no rows and stops the loop.
                         if (tmp != null)
                         {
                             //データ件数を明細へ
@@ -898,6 +897,10 @@ namespace LorriTro
                             {
                                 break;
                             }
+                        }
+                        else
+                        {
+                            break;
                         }
 
                         page++;

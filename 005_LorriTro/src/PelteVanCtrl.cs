@@ -518,6 +518,10 @@ namespace LorriTro
                             break;
                         }
                     }
+                    else
+                    {
+                        break;
+                    }
 
                     pageNo = pageNo + 1;
                 }

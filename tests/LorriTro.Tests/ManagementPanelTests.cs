@@ -6,8 +6,8 @@ namespace LorriTro.Tests
 {
     /// <summary>
     /// The fraud-detection list (CyroRia023Ctrl), the login users (BrabeZaCtrl, CyroRia031 with its
-    /// employee picker CyroRia048) and the password change (CyroRia004Ctrl), each followed to what
-    /// the list shows or to the next sign-in.
+    /// employee picker CyroRia048), the employee list (CyroRia027Ctrl) and the password change
+    /// (CyroRia004Ctrl), each followed to what the list shows or to the next sign-in.
     /// </summary>
     public class ManagementPanelTests
     {
@@ -75,6 +75,40 @@ namespace LorriTro.Tests
 
                 SignInAgain(c, id, "pass1");
                 Assert.Equal(new[] { id, employee }, new[] { c.Main.LoginData.LoginID, c.Main.LoginData.UserCode });
+            });
+        }
+
+        [Fact]
+        public void UnselectedRowLeavesUpdateOffOnTheUserAndEmployeeLists()
+        {
+            string employee = Client.NewCode(), id = Client.NewUser("secret", 1);
+            new UserManageServiceReference.UserManageServiceSoapClient().Add(new UserManageServiceReference.Tbl0007Data { Code = employee, Name_Jp = "山田 太郎" });
+            Client.Run(c =>
+            {
+                c.Start(id, "secret");
+                // a row selected and unselected again (Ctrl+click), then Update: nothing to edit
+                Client.Click(c.Main, "MenuUsers");
+                var users = Client.Get<BrabeZaSearcCtrl>(c.Panel, "UserSearchCtrl");
+                Client.SetText(users, "TxtLoginID", id);
+                Client.Click(users, "BtnSearch");
+                var list = Client.Get<BrabeZaListCtrl>(c.Panel, "UserListCtrl");
+                DataGridViewRow row = Client.Get<DataGridView>(list, "DgvUser").Rows[0];
+                row.Selected = true;
+                row.Selected = false;
+                Client.Click(list, "BtnUpdate");
+
+                Client.Click(c.Main, "MenuEmployees");
+                var employees = Client.Get<CyroRia027SearchCtrl>(c.Panel, "EmployeesSearchCtrl");
+                Client.Get<TabControl>(employees, "TabControlSearch").SelectedIndex = 1;
+                Client.SetText(employees, "TxtSearchEmpCode", employee);
+                Client.Click(employees, "BtnSearch");
+                row = Client.Get<DataGridView>(c.Panel, "DgvEmployees").Rows[0];
+                row.Selected = true;
+                row.Selected = false;
+                Client.Click(c.Panel, "BtnUpdate");
+                c.Pump();
+
+                Assert.Empty(c.Messages);
             });
         }
 

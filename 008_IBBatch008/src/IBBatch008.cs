@@ -351,14 +351,14 @@ namespace IBBatch_008
                 return 3;
             }
 
-            // The pattern is unanchored and allows letters beyond hex. With the 17-length and
-            // single-byte checks above, it effectively requires "XX:XX:XX:XX:XX:XX".
-            string pattern = @"[0-9a-zA-Z][0-9a-zA-Z]+:" +
-                             @"[0-9a-zA-Z][0-9a-zA-Z]+:" +
-                             @"[0-9a-zA-Z][0-9a-zA-Z]+:" +
-                             @"[0-9a-zA-Z][0-9a-zA-Z]+:" +
-                             @"[0-9a-zA-Z][0-9a-zA-Z]+:" +
-                             @"[0-9a-zA-Z][0-9a-zA-Z]";
+            // The pattern is anchored, so the whole text must be "XX:XX:XX:XX:XX:XX" with
+            // two hex digits in each group.
+            string pattern = @"^[0-9a-fA-F][0-9a-fA-F]:" +
+                             @"[0-9a-fA-F][0-9a-fA-F]:" +
+                             @"[0-9a-fA-F][0-9a-fA-F]:" +
+                             @"[0-9a-fA-F][0-9a-fA-F]:" +
+                             @"[0-9a-fA-F][0-9a-fA-F]:" +
+                             @"[0-9a-fA-F][0-9a-fA-F]$";
 
             Regex regex = new Regex(pattern);
 

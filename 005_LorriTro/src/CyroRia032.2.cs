@@ -368,7 +368,7 @@ namespace LorriTro
         /// <summary>
         /// Reloads the device-note dropdown for one device. Only values below -1 skip the call, so
         /// -1 still queries the service. When the code is non-zero, the dropdown keeps its previous
-        /// items. Exceptions here are not caught and go to the caller.
+        /// items. Exceptions here are logged and shown, as with the other service calls.
         /// </summary>
         private void SetDeviceComment(int deviceId)
         {
@@ -381,6 +381,8 @@ namespace LorriTro
             }
 
             List<Tbl0031Data> tbl0031Data = new List<Tbl0031Data>();
+            try
+            {
                 AssetRegistServiceSoapClient getClient = new AssetRegistServiceSoapClient();
                 Response getResponse = XmlUtility.DeserializeObject(getClient.GetDeviceCommentM(deviceId)) as Response;
                 if (getResponse.Code == 0)
@@ -399,6 +401,19 @@ namespace LorriTro
                     CmbDeviceComment.DisplayMember = "DeviceComment";
                     CmbDeviceComment.ValueMember = "id";
                 }
+            }
+            catch (Exception ex)
+            {
+                if (ex is TimeoutException || ex is System.ServiceModel.EndpointNotFoundException || ex is EntryPointNotFoundException)
+                {
+                    SysLog.Fatal(Resource.MSG_00011F, ex);
+                }
+                else
+                {
+                    SysLog.Error(Resource.MSG_00124E, ex);
+                }
+                MsgUtility.Error(Resource.MSG_00124E);
+            }
 
             SysLog.MethodEndLog();
         }

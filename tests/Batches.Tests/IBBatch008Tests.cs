@@ -61,6 +61,7 @@ namespace Batches.Tests
         [Theory]
         [InlineData("\tH0001\t\t\t\t\t\t\t\t\t", 2, "3行目:MACアドレスが入力されていません。")]
         [InlineData("00-11-22-33-44-05\tH0001\t\t\t\t\t\t\t\t\t", 3, "3行目:MACアドレスの形式が不正です。")]
+        [InlineData("GG:11:22:33:44:05\tH0001\t\t\t\t\t\t\t\t\t", 3, "3行目:MACアドレスの形式が不正です。")]
         [InlineData("00:11:22:33:44:05\tH0001\t\t\t\t1\t\t1\t\t\t", 10, "3行目:iNetSec対象フラグと管理対象外フラグを同時に1にすることはできません。")]
         [InlineData("00:11:22:33:44:05\tH0001\t\t\t\t2\t\t\t\t\t", 8, "3行目:iNetSec対象フラグの値が不正です。")]
         [InlineData("00:11:22:33:44:05\tH0001\t\t\t\t\t\t\t保留\t\t", 12, "3行目:状況には「許可」または「拒否」を指定してください。")]

@@ -94,5 +94,22 @@ namespace LorriTro.Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => mac.Equals(r.Cells["ColMacAddress"].Value));
             });
         }
+
+        [Fact]
+        public void NetworkCardWithAMalformedMacIsRefused()
+        {
+            string mac = "GG" + Client.NewMac().Substring(2);
+            Client.Run(c =>
+            {
+                c.Start(Client.NewUser("secret", 1), "secret");
+                Client.Click(c.Main, "TSBtnNWCard");
+                c.When<CyroRia033>(f => { Client.SetText(f, "TxtMacAddress", mac); Client.Click(f, "BtnRegister"); f.Close(); });
+                Client.Click(Client.Get<CyroRia010ListCtrl>(c.Panel, "NWCListCtrl"), "BtnInsert");
+                c.Pump();
+
+                Assert.Contains(Client.Text("MSG_00227E"), c.Messages.First());
+                Assert.Equal(0, Convert.ToInt32(Client.Sql("SELECT COUNT(*) FROM AS_LAN_CARD WHERE MacAddress = @p0", mac)));
+            });
+        }
     }
 }

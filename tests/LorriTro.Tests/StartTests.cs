@@ -55,5 +55,23 @@ namespace LorriTro.Tests
                 Assert.True(c.Main.IsDisposed);
             });
         }
+
+        [Fact]
+        public void LogoutLeavesNoPanelOfThePreviousUser()
+        {
+            // role 3 has no row in the stand-in's menu rights, so its user opens no panel
+            string id = Client.NewUser("secret", 1), other = Client.NewUser("secret", 3);
+            Client.Run(c =>
+            {
+                c.Start(id, "secret");
+                Assert.IsType<CyroRia053Ctrl>(c.Panel);
+
+                c.Login(other, "secret");
+                Client.Click(c.Main, "TSBtnLogout");
+                c.PumpAfterLogin();
+                Assert.Equal(other, c.Main.LoginData.LoginID);
+                Assert.Null(c.Panel);
+            });
+        }
     }
 }

@@ -45,5 +45,32 @@ namespace LorriTro.Tests
             });
             File.Delete(file);
         }
+
+        [Fact]
+        public void ImportThatCannotStartLeavesTheDialogUsable()
+        {
+            // the chosen program is a file that exists but cannot be run
+            string file = Path.GetTempFileName();
+            Client.Run(c =>
+            {
+                c.Start(Client.NewUser("secret", 1), "secret");
+                bool usable = false;
+                c.When<DataImportForm>(f =>
+                {
+                    var types = Client.Get<ComboBox>(f, "CmbImportType");
+                    ((LorriTro.Com.Bean.ImportSettings)types.SelectedItem).ExePath = file;
+                    Client.Get<TextBox>(f, "TxtTargetPath").Text = file;
+                    Client.Click(f, "BtnExec");
+                    usable = Client.Get<Button>(f, "BtnClose").Enabled && Client.Get<Button>(f, "BtnExec").Enabled && f.ControlBox;
+                    Client.Click(f, "BtnClose");
+                });
+                Client.Click(c.Main, "データインポートIToolStripMenuItem");
+                c.Pump();
+
+                Assert.True(usable);
+                Assert.True(c.Main.Visible);
+            });
+            File.Delete(file);
+        }
     }
 }

@@ -98,9 +98,9 @@ namespace MiviTro.Comm
 				}
 
 				regKey.Close();
-				// For a stored DWORD the boxed int's hash code is the int itself, e.g. 120 gives
-				// 120; string values do not convert this way.
-				return objValue.GetHashCode();
+				// A stored DWORD and a numeric string value both give their number, e.g. "120" gives
+				// 120.
+				return Convert.ToInt32(objValue);
 			}
 			catch
 			{

@@ -251,6 +251,8 @@ namespace MiviTro.Comm.GridStyle
         {
             isEditing = false;
             textBox.TextChanged -= new System.EventHandler(this.textBox_TextChanged);
+            textBox.Bounds = Rectangle.Empty;
+            textBox.Visible = false;
             Invalidate();
         }
 
@@ -326,7 +328,7 @@ namespace MiviTro.Comm.GridStyle
 
             // With CanEdit false the box stays hidden and isEditing stays false, so Commit writes
             // nothing.
-            if (!CanEdit)
+            if (!CanEdit || readOnly)
             {
                 textBox.Visible = false;
                 return;

@@ -319,6 +319,8 @@ namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
 			// Every visible Edit subscribes TextChanged again. Removing it here keeps one
 			// subscription per edit.
 			this.textBox.TextChanged -= new EventHandler(textBox_TextChanged);
+			this.textBox.Bounds = Rectangle.Empty;
+			this.textBox.Visible = false;
 			this.Invalidate();
 		}
 

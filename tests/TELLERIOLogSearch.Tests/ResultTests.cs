@@ -127,5 +127,27 @@ namespace TELLERIOLogSearch.Tests
                 }
             }
         }
+
+        [Fact]
+        public void TreeWidthKeptAsTextIsReadAsItsNumber()
+        {
+            const string key = "SOFTWARE\\TORTELIO\\InfoBarrier\\MainManager\\UI\\Main\\";
+            int saved = CAccessReg.GetRegistryValueEx(key, "TreeWidth", 250);
+            CAccessReg.SetRegistryValueEx(key, "TreeWidth", "190");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (LogForm f = new LogForm())
+                    {
+                        Assert.Equal(190, f.Get<Splitter>("splt1").SplitPosition);
+                    }
+                });
+            }
+            finally
+            {
+                CAccessReg.SetRegistryValueEx(key, "TreeWidth", saved);
+            }
+        }
     }
 }

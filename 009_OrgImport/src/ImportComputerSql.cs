@@ -429,7 +429,7 @@ namespace OrgImport
 			try
 			{
 				// Rows are inserted only after the clear succeeds. If it fails, nothing is
-				// inserted and the result stays 1.
+				// inserted and the result is -1.
 				if (Computer_Truncate())
 				{
 					//添字０より１番目から
@@ -457,6 +457,10 @@ namespace OrgImport
 							COMPUTER_INSERT_SuccessCount++;
 						}
 					}
+				}
+				else
+				{
+					COMPUTER_Result = -1;
 				}
 			}
 			catch (Exception ex)

@@ -492,7 +492,7 @@ namespace OrgImport
             int result = 1;
             try
             {
-                // Inserts run only when the truncate succeeded. Otherwise the method returns 1
+                // Inserts run only when the truncate succeeded. Otherwise the method returns -1
                 // without inserting anything.
                 if (MBR_Truncate() == true)
                 {
@@ -514,6 +514,10 @@ namespace OrgImport
                             MBR_INSERT_SuccessCount++;
                         }
                     }
+                }
+                else
+                {
+                    result = -1;
                 }
             }
             catch (Exception e)

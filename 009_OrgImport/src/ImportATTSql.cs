@@ -429,7 +429,7 @@ namespace OrgImport
             try
             {
                 // Every existing row is removed before the inserts. If the delete fails, nothing
-                // is inserted and 1 is still returned.
+                // is inserted and -1 is returned.
                 if (ATT_Truncate())
                 {
                     // Starts at 1, so the first entry of tbl_ATT is never inserted;
@@ -455,6 +455,10 @@ namespace OrgImport
                             ATT_INSERT_SuccessCount++;
                         }
                     }
+                }
+                else
+                {
+                    nRtn = -1;
                 }
             }
             catch (Exception e)

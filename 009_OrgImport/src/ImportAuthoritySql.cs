@@ -338,6 +338,10 @@ namespace OrgImport
                         }
                     }
                 }
+                else
+                {
+                    nRtn = -1;
+                }
             }
             catch (Exception ex)
             {

@@ -520,6 +520,10 @@ namespace OrgImport
 
 					}
 				}
+				else
+				{
+					sqlRet = -1;
+				}
 			}
 			catch (Exception ex)
 			{

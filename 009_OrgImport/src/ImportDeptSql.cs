@@ -888,6 +888,10 @@ namespace OrgImport
                         }
                     }
                 }
+                else
+                {
+                    nReult = -1;
+                }
             }
             catch (Exception ex)
             {

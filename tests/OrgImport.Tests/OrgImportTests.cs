@@ -122,6 +122,73 @@ namespace OrgImport.Tests
         }
 
         [Fact]
+        public void UpdateImportsOnlyTheFilesItIsGiven()
+        {
+            using (var f = NewImport())
+            {
+                // PC003 is removed elsewhere before an update that brings only the administrators.
+                f.Query("DELETE FROM BF_COMPUTER_M WHERE COMPUTER_NAME = 'PC003'");
+                f.Write(new[] { Auth, FirstSet[5][1], ",1,100000001,hq_admin,secret2" });
+                f.Ok(false);
+
+                Assert.Equal(new[] { "hq_admin|secret2" }, f.Column("SELECT LOGIN_NAME + '|' + PWD FROM US_AUTHORITY"));
+                Assert.Equal(new[] { "CORP\\PC001", "CORP\\PC002" }, f.Column("SELECT COMPUTER_NAME FROM BF_COMPUTER_M ORDER BY COMPUTER_NAME"));
+            }
+        }
+
+        [Fact]
+        public void UpdateChangesADepartmentWithoutShowOrderAndAddsAndDeletesAdministrators()
+        {
+            using (var f = NewImport())
+            {
+                f.Write(
+                    new[] { Dept, FirstSet[0][1], ",1,100000001,200000004,100000001,開発本部,開発,5,,開発用,中,Dev,V004" },
+                    new[] { Auth, FirstSet[5][1], ",1,100000001,hq_sub,secret3", ",2,100000001,hq_admin,secret1" });
+                f.Ok(false);
+
+                Assert.Equal(new[] { "開発本部" }, f.Column("SELECT DEP_NAME FROM US_DEPARTMENT_M WHERE DEP_CODE = '200000004'"));
+                Assert.Equal(new[] { "hq_sub|0100000001" },
+                    f.Column("SELECT CONTENT + '|' + SUB_COMPANY_UID FROM BF_SUB_COMPANY_M WHERE TYPE_NAME = 'ユーザー'"));
+            }
+        }
+
+        [Fact]
+        public void UpdateKeepsTheIdAndHierarchyRowsOfARowItDoesNotDelete()
+        {
+            using (var f = NewImport())
+            {
+                // Neither row matches: the department is under another company code, the member has another name.
+                f.Write(
+                    new[] { Dept, FirstSet[0][1], ",2,100000002,200000005,200000003,営業一課,営業1,5,1,標準,低,Sales1,V005" },
+                    new[] { Mbr, FirstSet[1][1], ",2,100000001,200000004,300000007,佐藤 花子" });
+                f.Ok(false);
+
+                Assert.Equal(new[] { "0:0200000005", "1:0200000003", "2:0200000002", "3:0" },
+                    f.Column("SELECT CONVERT(varchar(1), LEVEL_NO) + ':' + L_DEP_UID FROM US_DEP_PARENT_SEARCH WHERE DEP_UID = '0200000005' ORDER BY LEVEL_NO"));
+                Assert.Equal(new[] { "0200000005", "0300000007" },
+                    f.Column("SELECT UNIQUE_IDENTITY FROM US_UID_M WHERE UNIQUE_IDENTITY IN ('0200000005', '0300000007') ORDER BY UNIQUE_IDENTITY"));
+            }
+        }
+
+        [Fact]
+        public void UpdateLinksACompanyUnderAnotherCompanyToItsParent()
+        {
+            using (var f = NewImport())
+            {
+                // The first update adds the company below 本社, the second updates it.
+                string[] dept = { Dept, FirstSet[0][1], ",1,10000000F,10000000F,100000001,子会社,子会社,99,2,標準,低,Sub,V010" };
+                f.Write(dept);
+                f.Ok(false);
+                f.Write(dept);
+                f.Ok(false);
+
+                Assert.Equal(new[] { "0200000002" }, f.Column("SELECT P_DEP_UID FROM US_DEPARTMENT_M WHERE DEP_CODE = '10000000F'"));
+                Assert.Equal(new[] { "0:0200000010", "1:0200000002" },
+                    f.Column("SELECT CONVERT(varchar(1), LEVEL_NO) + ':' + L_DEP_UID FROM US_DEP_PARENT_SEARCH WHERE DEP_UID = '0200000010' ORDER BY LEVEL_NO"));
+            }
+        }
+
+        [Fact]
         public void NewImportCountsADepartmentWhoseUidIsTakenAsFailed()
         {
             using (var f = new ImportForm())

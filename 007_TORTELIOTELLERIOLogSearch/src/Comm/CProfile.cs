@@ -351,9 +351,9 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 
 				strBFProductInfoPath += strcBFProfileName ;
 
-				// A null section with WritePrivateProfileString clears the whole file; keys not
-				// written below, including OPTION_SETTINGS/PDF_READER and the install path, are
-				// lost on save.
+				// A null section with WritePrivateProfileString only flushes the cached file; it
+				// clears nothing, so keys not written below, including OPTION_SETTINGS/PDF_READER
+				// and the install path, stay on save.
 				EraseSection( null, strBFProductInfoPath);
 
 				SetValueString("PRODUCT_INFO","PRODUCT_NAME", bfProductInfo.strProductName, strBFProductInfoPath);
@@ -544,7 +544,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
 		}
 
 		/// <summary>
-		/// A null Section clears the whole file; a named one removes only that section.
+		/// A null Section only flushes the cached file; a named one removes only that section.
 		/// </summary>
 		public static bool EraseSection( string Section, string strIniFileName)
 		{

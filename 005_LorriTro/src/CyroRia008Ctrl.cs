@@ -481,7 +481,7 @@ namespace LorriTro
         private int GetCount()
         {
             SysLog.MethodStartLog();
-            int num = 0;
+            int count = 0;
             try
             {
                 AssetManagementServiceSoapClient client = new AssetManagementServiceSoapClient();
@@ -491,8 +491,8 @@ namespace LorriTro
                 {
                     throw new Exception(response.Message);
                 }
-                num = int.Parse(response.Data.ToString());
-                return num;
+                count = int.Parse(response.Data.ToString());
+                return count;
             }
             catch (Exception exception)
             {
@@ -509,7 +509,7 @@ namespace LorriTro
                 MsgUtility.Error(Resource.MSG_00048E.FormatSelf(new object[] { exception.Message }));
             }
             SysLog.MethodEndLog();
-            return num;
+            return count;
         }
 
         private List<Com.Bean.Tbl0001Data> GetAssetInfo(int pageNo)
@@ -632,9 +632,9 @@ namespace LorriTro
                 result = new ExecuteInsertDelegate(this.ExecuteInsert).BeginInvoke(searchData, null, null);
                 SysLog.Debug("TempTableInsertThread START");
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                SysLog.Error("スレッド開始時にエラーが発生しました。", exception2);
+                SysLog.Error("スレッド開始時にエラーが発生しました。", exception);
                 MsgUtility.Error(Resource.MSG_00096E);
                 SysLog.MethodEndLog();
                 return;
@@ -662,58 +662,58 @@ namespace LorriTro
             try
             {
                 AssetManagementServiceSoapClient client = new AssetManagementServiceSoapClient();
-                CyroRia008SearchData data2 = this.OAMachineManagementSideBar.DeptSelected();
+                CyroRia008SearchData searchData = this.OAMachineManagementSideBar.DeptSelected();
                 client.InnerChannel.OperationTimeout = new TimeSpan(1, 0, 0);
                 client.Endpoint.Binding.OpenTimeout = new TimeSpan(1, 0, 0);
                 client.Endpoint.Binding.ReceiveTimeout = new TimeSpan(1, 0, 0);
                 client.Endpoint.Binding.SendTimeout = new TimeSpan(1, 0, 0);
                 client.Endpoint.Binding.CloseTimeout = new TimeSpan(1, 0, 0);
-                int num = 0;
+                int totalCount = 0;
                 Response response = client.GetCountCSV().DeserializeObject() as Response;
                 if (response.Code == 0)
                 {
                     // A direct cast, so the response data must be a boxed int, unlike the
                     // int.Parse used by the other count calls.
-                    num = (int) response.Data;
+                    totalCount = (int) response.Data;
                 }
                 else
                 {
                     SysLog.Error(response.Message);
                     throw new Exception(response.Message);
                 }
-                int num2 = 0;
-                double num3 = 0.0;
-                int num4 = 1;
+                int readCount = 0;
+                double percent = 0.0;
+                int pageNo = 1;
                 while (true)
                 {
-                    List<InvolvedInfo> list2 = null;
-                    // Export pages are numbered from 1, matching the first value of num4.
-                    Response response2 = client.GetInvolvedInfo(data2, num4).DeserializeObject() as Response;
-                    if (response2.Code == 0)
+                    List<InvolvedInfo> pageList = null;
+                    // Export pages are numbered from 1, matching the first value of pageNo.
+                    Response pageResponse = client.GetInvolvedInfo(searchData, pageNo).DeserializeObject() as Response;
+                    if (pageResponse.Code == 0)
                     {
-                        list2 = response2.Data as List<InvolvedInfo>;
+                        pageList = pageResponse.Data as List<InvolvedInfo>;
                     }
                     else
                     {
-                        throw new Exception(response2.Message);
+                        throw new Exception(pageResponse.Message);
                     }
-                    if (list2 != null)
+                    if (pageList != null)
                     {
-                        for (int i = 0; i < list2.Count; i++)
+                        for (int i = 0; i < pageList.Count; i++)
                         {
-                            list.Add(list2[i]);
+                            list.Add(pageList[i]);
                         }
-                        num2 += list2.Count;
+                        readCount += pageList.Count;
                         // Percentage of the total from GetCountCSV, e.g. 4000 rows read of 5000
                         // gives 80. If the total is 0 the division yields infinity or NaN, which
                         // does not map to a meaningful int.
-                        num3 = (((double) num2) / ((double) num)) * 100.0;
-                        this.frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf(new object[] { (int) num3 }));
+                        percent = (((double) readCount) / ((double) totalCount)) * 100.0;
+                        this.frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf(new object[] { (int) percent }));
                         Application.DoEvents();
                         // A page with fewer than 2000 rows is taken as the last one, so the server
                         // page size must stay 2000 for this to stop correctly; a null page also
                         // ends the loop.
-                        if (list2.Count < 0x7d0)
+                        if (pageList.Count < 0x7d0)
                         {
                             break;
                         }
@@ -722,20 +722,20 @@ namespace LorriTro
                     {
                         break;
                     }
-                    num4++;
+                    pageNo++;
                 }
             }
-            catch (Exception exception3)
+            catch (Exception exception)
             {
-                if (((exception3 is TimeoutException) || (exception3 is EntryPointNotFoundException)) || (exception3 is EndpointNotFoundException))
+                if (((exception is TimeoutException) || (exception is EntryPointNotFoundException)) || (exception is EndpointNotFoundException))
                 {
-                    SysLog.Fatal(Resource.MSG_00011F, exception3);
+                    SysLog.Fatal(Resource.MSG_00011F, exception);
                 }
                 else
                 {
-                    SysLog.Error(Resource.MSG_00047E.FormatSelf(new object[] { exception3.Message }), exception3);
+                    SysLog.Error(Resource.MSG_00047E.FormatSelf(new object[] { exception.Message }), exception);
                 }
-                MsgUtility.Error(Resource.MSG_00047E.FormatSelf(new object[] { exception3.Message }));
+                MsgUtility.Error(Resource.MSG_00047E.FormatSelf(new object[] { exception.Message }));
                 // Any failure after the status has been started must close it again before
                 // returning.
                 this.CheckEndExportCSVStatus();
@@ -756,21 +756,21 @@ namespace LorriTro
                         Resource.IBITM_COM_00094, Resource.IBITM_F008_00024, Resource.IBITM_F008_00016, Resource.IBITM_F008_00017, Resource.IBITM_F008_00018, Resource.IBITM_F008_00019, Resource.IBITM_F008_00020, Resource.IBITM_F008_00021, Resource.IBITM_COM_00034, Resource.IBITM_COM_00037, Resource.IBITM_F008_00022, Resource.IBITM_F008_00023, Resource.IBITM_F008_00025, Resource.IBITM_F008_00026, Resource.IBITM_F008_00027, 
                         Resource.IBITM_F008_00028, Resource.IBITM_F008_00029, Resource.IBITM_F008_00015, Resource.IBITM_F008_00032
                      };
-                    string str = "";
+                    string equipmentTypeFlag = "";
                     try
                     {
-                        str = ConfigurationManager.ConnectionStrings["EquipmentTypeFlag"].ConnectionString;
-                        SysLog.Debug("APPファイルからの読み込み値(EquipmentType)：" + str);
+                        equipmentTypeFlag = ConfigurationManager.ConnectionStrings["EquipmentTypeFlag"].ConnectionString;
+                        SysLog.Debug("APPファイルからの読み込み値(EquipmentType)：" + equipmentTypeFlag);
                     }
                     catch
                     {
                         SysLog.Debug("APPファイルから機器区分ラベル変更用パラメータ取得に失敗しました");
                     }
-                    if (str.Equals("ON"))
+                    if (equipmentTypeFlag.Equals("ON"))
                     {
                         // Column 10 is left blank in the header array and filled here; the
                         // EquipmentTypeFlag entry being exactly "ON" selects the alternate label,
-                        // while a missing entry leaves str empty and selects the default.
+                        // while a missing entry leaves equipmentTypeFlag empty and selects the default.
                         values[10] = Resource.IBITM_COM_00253;
                     }
                     else
@@ -778,36 +778,36 @@ namespace LorriTro
                         values[10] = Resource.IBITM_COM_00007;
                     }
                     writer.WriteLine(values);
-                    foreach (InvolvedInfo info3 in list)
+                    foreach (InvolvedInfo involvedInfo in list)
                     {
-                        List<string> list3 = new List<string>();
-                        Type type = info3.GetType();
+                        List<string> fields = new List<string>();
+                        Type type = involvedInfo.GetType();
                         // Only string properties are written, in the order GetProperties returns
                         // them, and that order has to line up with the header array; nulls become
                         // empty fields so the column count stays fixed.
-                        foreach (PropertyInfo info4 in type.GetProperties())
+                        foreach (PropertyInfo property in type.GetProperties())
                         {
-                            if (info4.PropertyType == typeof(string))
+                            if (property.PropertyType == typeof(string))
                             {
-                                if (info4.GetValue(info3, null) == null)
+                                if (property.GetValue(involvedInfo, null) == null)
                                 {
-                                    list3.Add(string.Empty);
+                                    fields.Add(string.Empty);
                                 }
                                 else
                                 {
-                                    list3.Add(info4.GetValue(info3, null).ToString());
+                                    fields.Add(property.GetValue(involvedInfo, null).ToString());
                                 }
                             }
                         }
-                        writer.WriteLine(list3);
+                        writer.WriteLine(fields);
                         Application.DoEvents();
                     }
                 }
                 MsgUtility.Info(Resource.MSG_00046I);
             }
-            catch (Exception exception4)
+            catch (Exception exception)
             {
-                SysLog.Error(Resource.MSG_00047E, exception4);
+                SysLog.Error(Resource.MSG_00047E, exception);
                 MsgUtility.Error(Resource.MSG_00047E);
             }
             // Runs after both a successful and a failed file write, so the export status is always
@@ -907,7 +907,7 @@ namespace LorriTro
         private int CheckEndExportCSVStatus()
         {
             SysLog.MethodStartLog();
-            int num = 0;
+            int status = 0;
             try
             {
                 AssetManagementServiceSoapClient client = new AssetManagementServiceSoapClient();
@@ -917,8 +917,8 @@ namespace LorriTro
                 {
                     throw new Exception(response.Message);
                 }
-                num = int.Parse(response.Data.ToString());
-                return num;
+                status = int.Parse(response.Data.ToString());
+                return status;
             }
             catch (Exception exception)
             {
@@ -932,7 +932,7 @@ namespace LorriTro
                 }
             }
             SysLog.MethodEndLog();
-            return num;
+            return status;
         }
 
         /// <summary>
@@ -941,7 +941,7 @@ namespace LorriTro
         /// </summary>
         private int CheckStartExportCSVStatus()
         {
-            int num;
+            int status;
             SysLog.MethodStartLog();
             try
             {
@@ -952,7 +952,7 @@ namespace LorriTro
                 {
                     throw new Exception(response.Message);
                 }
-                num = int.Parse(response.Data.ToString());
+                status = int.Parse(response.Data.ToString());
             }
             catch (Exception exception)
             {
@@ -967,7 +967,7 @@ namespace LorriTro
                 SysLog.MethodEndLog();
                 throw new Exception(exception.Message);
             }
-            return num;
+            return status;
         }
 
         protected override void Dispose(bool disposing)

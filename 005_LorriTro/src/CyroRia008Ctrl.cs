@@ -707,7 +707,7 @@ namespace LorriTro
                         // Percentage of the total from GetCountCSV, e.g. 4000 rows read of 5000
                         // gives 80. If the total is 0 the division yields infinity or NaN, which
                         // does not map to a meaningful int.
-                        percent = (((double) readCount) / ((double) totalCount)) * 100.0;
+                        percent = (((double) readCount) / totalCount) * 100.0;
                         this.frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf(new object[] { (int) percent }));
                         Application.DoEvents();
                         // A page with fewer than 2000 rows is taken as the last one, so the server

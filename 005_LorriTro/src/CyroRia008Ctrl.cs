@@ -713,7 +713,7 @@ namespace LorriTro
                         // A page with fewer than 2000 rows is taken as the last one, so the server
                         // page size must stay 2000 for this to stop correctly; a null page also
                         // ends the loop.
-                        if (pageList.Count < 0x7d0)
+                        if (pageList.Count < Com.Constant.CommDefine.COUNT_PER_PAGE_CSV)
                         {
                             break;
                         }

@@ -1676,7 +1676,7 @@ public class CyroRia017Ctrl : System.Windows.Forms.UserControl
 
                     // This is the progress shown after each page. For example, totalCount 4500 and
                     // 2000 rows read give (int)44.4 = 44%.
-                    percentageDone = ((double)hitCount / (double)totalCount) * 100;
+                    percentageDone = ((double)hitCount / totalCount) * 100;
 
                     frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf((int)percentageDone));
                     System.Windows.Forms.Application.DoEvents();
@@ -1752,7 +1752,7 @@ public class CyroRia017Ctrl : System.Windows.Forms.UserControl
 
                     hitCount = hitCount + wkCsvData.Count;
 
-                    percentageDone = ((double)hitCount / (double)totalCount) * 100;
+                    percentageDone = ((double)hitCount / totalCount) * 100;
 
                     frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf((int)percentageDone));
                     System.Windows.Forms.Application.DoEvents();
@@ -2567,7 +2567,7 @@ public class CyroRia017Ctrl : System.Windows.Forms.UserControl
                 csvData.Add(wkCsvData[cnt]);
                 hitCount += int.Parse(wkCsvData[cnt].AllLicenceCount.ToString());
                 // For example, totalCount 500 and a running AllLicenceCount sum of 125 give 25%.
-                percentageDone = ((double)hitCount / (double)totalCount) * 100;
+                percentageDone = ((double)hitCount / totalCount) * 100;
 
                 frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf((int)percentageDone));
                 System.Windows.Forms.Application.DoEvents();

@@ -1684,7 +1684,7 @@ public class CyroRia017Ctrl : System.Windows.Forms.UserControl
                     // The service returns pages of 2000 rows. A short page is taken as the last
                     // one. If the total is an exact multiple of 2000, one extra empty page is
                     // requested.
-                    if (wkCsvData.Count < 2000)
+                    if (wkCsvData.Count < LorriTro.Com.Constant.CommDefine.COUNT_PER_PAGE_CSV)
                     {
                         break;
                     }
@@ -1758,7 +1758,7 @@ public class CyroRia017Ctrl : System.Windows.Forms.UserControl
                     System.Windows.Forms.Application.DoEvents();
 
                     // Same page rule as the group export: fewer than 2000 rows ends the loop.
-                    if (wkCsvData.Count < 2000)
+                    if (wkCsvData.Count < LorriTro.Com.Constant.CommDefine.COUNT_PER_PAGE_CSV)
                     {
                         break;
                     }

@@ -838,7 +838,7 @@ namespace LorriTro
                                 licenceList.Add(list[i]);
                             }
                             readCnt += list.Count;
-                            status = ((double)readCnt / (double)expCnt) * (double)100;
+                            status = ((double)readCnt / expCnt) * 100;
                             frmProgress.SetLiteral(Resource.MSG_00155I.FormatSelf((int)status));
                             Application.DoEvents();
 

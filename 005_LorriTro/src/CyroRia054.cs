@@ -104,7 +104,7 @@ namespace LorriTro
             {
                 // On success Data carries the total as a value whose text form is parsed as an
                 // int. A non-numeric value makes int.Parse throw.
-                count = int.Parse(((object)response.Data).ToString());
+                count = int.Parse(response.Data.ToString());
                 this.SetFooterLabel(Resource.IBITM_COM_00213.FormatSelf(count));
             }
             else

@@ -322,7 +322,7 @@ namespace LorriTro
                         // number cell null. An image column needs an image value to avoid drawing
                         // a placeholder.
                         this.DgvSoftGroup.Rows[intIndex].Cells["ColAlarmGroup"].Value = Resource.Blank;
-                        this.DgvSoftGroup.Rows[intIndex].Cells["ColAlarmNumberGroup"].Value = (object)null;
+                        this.DgvSoftGroup.Rows[intIndex].Cells["ColAlarmNumberGroup"].Value = null;
                     }
                     else
                     {
@@ -491,7 +491,7 @@ namespace LorriTro
                     if (string.IsNullOrEmpty(list[intIndex].ImgAlarmNumber))
                     {
                         this.DgvOAMachine.Rows[intIndex].Cells["ColAlarmOA"].Value = Resource.Blank;
-                        this.DgvOAMachine.Rows[intIndex].Cells["ColAlarmNumberOA"].Value = (object)null;
+                        this.DgvOAMachine.Rows[intIndex].Cells["ColAlarmNumberOA"].Value = null;
                     }
                     else
                     {

@@ -612,8 +612,7 @@ namespace LorriTro
                     SysLog.MethodEndLog();
                     return;
                 }
-                FrmMain instance = FrmMain.GetInstance();
-                SysLog.Info("「ユーザー:" + instance.LoginData.LoginID + "」CSV出力開始。");
+                SysLog.Info("「ユーザー:" + FrmMain.GetInstance().LoginData.LoginID + "」CSV出力開始。");
             }
             catch (Exception exception)
             {

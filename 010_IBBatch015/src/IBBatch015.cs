@@ -29,7 +29,7 @@ namespace IBBatch_015
                        + "WHERE M.SoftGroupName=@SoftGroupName";
 
             SqlParameter[] parameters = new SqlParameter[1];
-            parameters[0] = new SqlParameter("@SoftGroupName", (object)SqlUtility.BatchStrTransform(softGroupName));
+            parameters[0] = new SqlParameter("@SoftGroupName", SqlUtility.BatchStrTransform(softGroupName));
 
             return TransHelperForBat.GetStringScalar(sql, parameters);
         }
@@ -48,13 +48,13 @@ namespace IBBatch_015
             string sql = "INSERT AS_SOFT_GROUP VALUES ( "
                        + "@SoftGroupName,@Maker,@ParentGroup,@Property,@Comment,NULL,getdate()) ";
 
-            parameters[0] = new SqlParameter("@SoftGroupName", (object)SqlUtility.BatchStrTransform(data[0]));
-            parameters[1] = new SqlParameter("@Maker", (object)SqlUtility.BatchStrTransform(data[1]));
+            parameters[0] = new SqlParameter("@SoftGroupName", SqlUtility.BatchStrTransform(data[0]));
+            parameters[1] = new SqlParameter("@Maker", SqlUtility.BatchStrTransform(data[1]));
             // parentName is already the resolved parent id, or empty, or "@DEL@" as passed in by
             // the caller.
-            parameters[2] = new SqlParameter("@ParentGroup", (object)SqlUtility.BatchStrTransform(parentName));
-            parameters[3] = new SqlParameter("@Property", (object)SqlUtility.BatchStrTransform(data[3]));
-            parameters[4] = new SqlParameter("@Comment", (object)SqlUtility.BatchStrTransform(data[4]));
+            parameters[2] = new SqlParameter("@ParentGroup", SqlUtility.BatchStrTransform(parentName));
+            parameters[3] = new SqlParameter("@Property", SqlUtility.BatchStrTransform(data[3]));
+            parameters[4] = new SqlParameter("@Comment", SqlUtility.BatchStrTransform(data[4]));
 
             TransHelperForBat.ScopeExecuteCommand(sql, parameters);
         }
@@ -74,8 +74,8 @@ namespace IBBatch_015
             string sql = "INSERT AS_UPGRADE VALUES ( "
                        + "@SoftGroupID,@UpgradeSoftGroupID,NULL,getdate()) ";
 
-            parameters[0] = new SqlParameter("@SoftGroupID", (object)softGroupId);
-            parameters[1] = new SqlParameter("@UpgradeSoftGroupID", (object)gradeSoftGroupId);
+            parameters[0] = new SqlParameter("@SoftGroupID", softGroupId);
+            parameters[1] = new SqlParameter("@UpgradeSoftGroupID", gradeSoftGroupId);
 
             TransHelperForBat.ScopeExecuteCommand(sql, parameters);
         }
@@ -94,8 +94,8 @@ namespace IBBatch_015
             string sql = "INSERT AS_DOWNGRADE VALUES ( "
                        + "@SoftGroupID,@DownGradeSoftGroupID,NULL,getdate()) ";
 
-            parameters[0] = new SqlParameter("@SoftGroupID", (object)softGroupId);
-            parameters[1] = new SqlParameter("@DownGradeSoftGroupID", (object)downGradeSoftGroupId);
+            parameters[0] = new SqlParameter("@SoftGroupID", softGroupId);
+            parameters[1] = new SqlParameter("@DownGradeSoftGroupID", downGradeSoftGroupId);
 
             TransHelperForBat.ScopeExecuteCommand(sql, parameters);
         }
@@ -115,7 +115,7 @@ namespace IBBatch_015
             // session holds the lock, the query fails at once instead of waiting, and the
             // exception rolls back the whole import.
             SqlParameter[] countParameters = new SqlParameter[1];
-            countParameters[0] = new SqlParameter("@SoftGroupName", (object)data[0]);
+            countParameters[0] = new SqlParameter("@SoftGroupName", data[0]);
 
             if (TransHelperForBat.GetIntScalar(countSql, countParameters) < 1)
             {
@@ -136,7 +136,7 @@ namespace IBBatch_015
                 List<SqlParameter> parameterList = new List<SqlParameter>();
                 StringBuilder setClause = new StringBuilder();
 
-                parameterList.Add(new SqlParameter("@SoftGroupName", (object)SqlUtility.BatchStrTransform(data[0])));
+                parameterList.Add(new SqlParameter("@SoftGroupName", SqlUtility.BatchStrTransform(data[0])));
 
                 // メーカー
                 if (!string.IsNullOrEmpty(data[1]))
@@ -144,11 +144,11 @@ namespace IBBatch_015
                     setClause.Append("Maker =@Maker,");
                     if (data[1].Equals("@DEL@"))
                     {
-                        parameterList.Add(new SqlParameter("@Maker", (object)""));
+                        parameterList.Add(new SqlParameter("@Maker", ""));
                     }
                     else
                     {
-                        parameterList.Add(new SqlParameter("@Maker", (object)data[1]));
+                        parameterList.Add(new SqlParameter("@Maker", data[1]));
                     }
                 }
 
@@ -158,11 +158,11 @@ namespace IBBatch_015
                     setClause.Append("ParentGroup =@ParentGroup,");
                     if (parentName.Equals("@DEL@"))
                     {
-                        parameterList.Add(new SqlParameter("@ParentGroup", (object)DBNull.Value));
+                        parameterList.Add(new SqlParameter("@ParentGroup", DBNull.Value));
                     }
                     else
                     {
-                        parameterList.Add(new SqlParameter("@ParentGroup", (object)parentName));
+                        parameterList.Add(new SqlParameter("@ParentGroup", parentName));
                     }
                 }
 
@@ -172,11 +172,11 @@ namespace IBBatch_015
                     setClause.Append("Property =@Property,");
                     if (data[3].Equals("@DEL@"))
                     {
-                        parameterList.Add(new SqlParameter("@Property", (object)DBNull.Value));
+                        parameterList.Add(new SqlParameter("@Property", DBNull.Value));
                     }
                     else
                     {
-                        parameterList.Add(new SqlParameter("@Property", (object)data[3]));
+                        parameterList.Add(new SqlParameter("@Property", data[3]));
                     }
                 }
 
@@ -186,11 +186,11 @@ namespace IBBatch_015
                     setClause.Append("Comment =@Comment,");
                     if (data[4].Equals("@DEL@"))
                     {
-                        parameterList.Add(new SqlParameter("@Comment", (object)""));
+                        parameterList.Add(new SqlParameter("@Comment", ""));
                     }
                     else
                     {
-                        parameterList.Add(new SqlParameter("@Comment", (object)data[4]));
+                        parameterList.Add(new SqlParameter("@Comment", data[4]));
                     }
                 }
 
@@ -221,11 +221,11 @@ namespace IBBatch_015
                     + "UpdateTime = getdate()"
                     + "WHERE SoftGroupName=@SoftGroupName";
 
-                parameters[0] = new SqlParameter("@Maker", (object)SqlUtility.BatchStrTransform(data[1]));
-                parameters[1] = new SqlParameter("@ParentGroup", (object)SqlUtility.BatchStrTransform(parentName));
-                parameters[2] = new SqlParameter("@Property", (object)SqlUtility.BatchStrTransform(data[3]));
-                parameters[3] = new SqlParameter("@Comment", (object)SqlUtility.BatchStrTransform(data[4]));
-                parameters[4] = new SqlParameter("@SoftGroupName", (object)SqlUtility.BatchStrTransform(data[0]));
+                parameters[0] = new SqlParameter("@Maker", SqlUtility.BatchStrTransform(data[1]));
+                parameters[1] = new SqlParameter("@ParentGroup", SqlUtility.BatchStrTransform(parentName));
+                parameters[2] = new SqlParameter("@Property", SqlUtility.BatchStrTransform(data[3]));
+                parameters[3] = new SqlParameter("@Comment", SqlUtility.BatchStrTransform(data[4]));
+                parameters[4] = new SqlParameter("@SoftGroupName", SqlUtility.BatchStrTransform(data[0]));
             }
 
             // An empty sql means every optional cell was blank in blank-skip mode. No UPDATE runs,
@@ -251,8 +251,8 @@ namespace IBBatch_015
                        + "  AND M.UpgradeSoftGroupID=@UpgradeSoftGroupID";
 
             SqlParameter[] parameters = new SqlParameter[2];
-            parameters[0] = new SqlParameter("@SoftGroupID", (object)softGroupID);
-            parameters[1] = new SqlParameter("@UpgradeSoftGroupID", (object)gradeSoftGroupID);
+            parameters[0] = new SqlParameter("@SoftGroupID", softGroupID);
+            parameters[1] = new SqlParameter("@UpgradeSoftGroupID", gradeSoftGroupID);
 
             // A count of 0 or less means the link is not registered yet. This stops the same pair
             // from being inserted twice across rows or runs.
@@ -272,8 +272,8 @@ namespace IBBatch_015
                        + "  AND M.DownGradeSoftGroupID=@DownGradeSoftGroupID";
 
             SqlParameter[] parameters = new SqlParameter[2];
-            parameters[0] = new SqlParameter("@SoftGroupID", (object)softGroupID);
-            parameters[1] = new SqlParameter("@DownGradeSoftGroupID", (object)downGradeSoftGroupID);
+            parameters[0] = new SqlParameter("@SoftGroupID", softGroupID);
+            parameters[1] = new SqlParameter("@DownGradeSoftGroupID", downGradeSoftGroupID);
 
             return TransHelperForBat.GetIntScalar(sql, parameters) <= 0;
         }
@@ -289,7 +289,7 @@ namespace IBBatch_015
                        + "WHERE id=@id";
 
             SqlParameter[] parameters = new SqlParameter[1];
-            parameters[0] = new SqlParameter("@id", (object)id);
+            parameters[0] = new SqlParameter("@id", id);
 
             // Returns true when the attribute id is not found. The caller treats true as an error.
             return TransHelperForBat.GetIntScalar(sql, parameters) <= 0;
@@ -336,7 +336,7 @@ namespace IBBatch_015
                     string downgradeName = rowData[6];
 
                     // ソフトグループ名の必須チェック
-                    if (DBNull.Value.Equals((object)SqlUtility.BatchStrTransform(softGroupName)))
+                    if (DBNull.Value.Equals(SqlUtility.BatchStrTransform(softGroupName)))
                     {
                         // BatchStrTransform gives DBNull for a name it treats as blank, so the
                         // check goes through it rather than testing the raw string.

@@ -1836,7 +1836,7 @@ namespace TORTELIO.BFMainUI
 						// 20*65536+10 = 1310730. The simulated click puts the now-editable cell
 						// into edit mode.
 						lparam = (y << 16) + x;
-						WinAPI.SendMessage(grdSendFile.Handle.ToInt32(), 0x0201, 1, lparam);
+						WinAPI.SendMessage(grdSendFile.Handle.ToInt32(), WinAPI.WM_LBUTTONDOWN, WinAPI.MK_LBUTTON, lparam);
 					}
 				}
 			}
@@ -2095,7 +2095,7 @@ namespace TORTELIO.BFMainUI
 					{
 						// Sends a WM_KEYDOWN for F2 so the grid opens the cell editor, then puts
 						// the typed character into the editor with the caret after it.
-						WinAPI.SendMessage(grdSendFile.Handle.ToInt32(), 0x0100, (int)WinAPI.VK.VK_F2, 0);
+						WinAPI.SendMessage(grdSendFile.Handle.ToInt32(), WinAPI.WM_KEYDOWN, (int)WinAPI.VK.VK_F2, 0);
 						TextColumnStyle col = (TextColumnStyle) grdSendFile.TableStyles[0].GridColumnStyles[grdSendFile.CurrentCell.ColumnNumber];
 						col.TextBox.Text = e.KeyChar.ToString();
 						col.TextBox.Select(1,0);

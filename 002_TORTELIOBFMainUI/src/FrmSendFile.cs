@@ -1853,10 +1853,10 @@ namespace TORTELIO.BFMainUI
 			{
 				if(dtSendFile.DefaultView[i][4].ToString().Equals(SEL_BE))
 				{
-					dtSendFile.DefaultView[i][4] = (object)SEL_NOT;
+					dtSendFile.DefaultView[i][4] = SEL_NOT;
 				}
 			}
-			dtSendFile.DefaultView[nRowIndex][4] = (object)SEL_BE;
+			dtSendFile.DefaultView[nRowIndex][4] = SEL_BE;
 			nStartRow = nRowIndex;
 		}
 		private void SelectRows()
@@ -2174,7 +2174,7 @@ namespace TORTELIO.BFMainUI
 							}
 							else
 							{
-								dtSendFile.DefaultView[i][4] = (object)SEL_NOT;
+								dtSendFile.DefaultView[i][4] = SEL_NOT;
 							}
 						}
 						ButtonEnable();
@@ -2189,7 +2189,7 @@ namespace TORTELIO.BFMainUI
 						}
 						else
 						{
-							dtSendFile.DefaultView[i][4] = (object)SEL_NOT;
+							dtSendFile.DefaultView[i][4] = SEL_NOT;
 						}
 					}
 					ButtonEnable();

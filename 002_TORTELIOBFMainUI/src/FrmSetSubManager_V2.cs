@@ -2803,9 +2803,9 @@ namespace TORTELIO.BFMainUI
 				{
 					try
 					{
-						// 113 is the F2 key code, which makes the grid start editing the cell. The
+						// The F2 key makes the grid start editing the cell. The
 						// typed character then replaces the cell text, with the caret after it.
-						WinAPI.SendMessage(grdSubMgr.Handle.ToInt32(), WinAPI.WM_KEYDOWN, 113, 0);
+						WinAPI.SendMessage(grdSubMgr.Handle.ToInt32(), WinAPI.WM_KEYDOWN, (int)WinAPI.VK.VK_F2, 0);
 					}
 					catch(Exception)
 					{}
@@ -2820,7 +2820,7 @@ namespace TORTELIO.BFMainUI
 				{
 					try
 					{
-						WinAPI.SendMessage(grdSubMgr.Handle.ToInt32(), WinAPI.WM_KEYDOWN, 113, 0);
+						WinAPI.SendMessage(grdSubMgr.Handle.ToInt32(), WinAPI.WM_KEYDOWN, (int)WinAPI.VK.VK_F2, 0);
 					}
 					catch(Exception)
 					{}

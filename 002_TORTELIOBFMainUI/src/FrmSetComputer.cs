@@ -265,10 +265,10 @@ namespace TORTELIO.BFMainUI
                 ds = CAccessDB.Fill(strSQL);
                 for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                 {
-                    string str2 = GetFieldValue(ds, j, "PRIORITY_ID");
-                    if (!hshPriority.ContainsKey(str2))
+                    string strPriorityId = GetFieldValue(ds, j, "PRIORITY_ID");
+                    if (!hshPriority.ContainsKey(strPriorityId))
                     {
-                        hshPriority.Add(str2, GetFieldValue(ds, j, "PRIORITY_NAME"));
+                        hshPriority.Add(strPriorityId, GetFieldValue(ds, j, "PRIORITY_NAME"));
                         cmbPriority.Items.Add(GetFieldValue(ds, j, "PRIORITY_NAME"));
                     }
                 }
@@ -285,8 +285,8 @@ namespace TORTELIO.BFMainUI
                     ds = CAccessDB.Fill(strSQL);
                     // A left join is used so a computer whose POLICYSET_ID has no matching set
                     // still returns a row with an empty name, which falls back to "未構成".
-                    string text = GetFieldValue(ds, 0, "POLICYSET_NAME");
-                    if (text.Equals(string.Empty))
+                    string strPolicySetName = GetFieldValue(ds, 0, "POLICYSET_NAME");
+                    if (strPolicySetName.Equals(string.Empty))
                     {
                         cmbPolicySet.SelectedItem = "未構成";
                     }
@@ -294,7 +294,7 @@ namespace TORTELIO.BFMainUI
                     {
                         // Setting Text on a DropDownList selects the matching item; a name absent
                         // from the filtered list leaves the selection unchanged.
-                        cmbPolicySet.Text = text;
+                        cmbPolicySet.Text = strPolicySetName;
                     }
                     // ISNULL makes a computer with no valid priority show as "低" (ID 1). The
                     // column alias is spelled RPIORITY_NAME, and the lookup below must use the

@@ -210,7 +210,6 @@ namespace TORTELIO.BFMainUI
 
         private bool ShowComputerProp(string strMachineUID)
         {
-            bool flag = false;
             System.Data.DataSet ds = null;
             string strSQL = null;
             try
@@ -247,8 +246,7 @@ namespace TORTELIO.BFMainUI
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     string strKey = GetFieldValue(ds, i, "POLICYSET_ID");
-                    bool flag2 = hshPolicySet.ContainsKey(strKey);
-                    if (!flag2)
+                    if (!hshPolicySet.ContainsKey(strKey))
                     {
                         hshPolicySet.Add(strKey, GetFieldValue(ds, i, "POLICYSET_NAME"));
                         cmbPolicySet.Items.Add(GetFieldValue(ds, i, "POLICYSET_NAME"));
@@ -303,8 +301,7 @@ namespace TORTELIO.BFMainUI
                     ds = CAccessDB.Fill(strSQL);
                     cmbPriority.Text = GetFieldValue(ds, 0, "RPIORITY_NAME");
                 }
-                flag = true;
-                return flag;
+                return true;
             }
             catch (Exception exception)
             {
@@ -312,8 +309,7 @@ namespace TORTELIO.BFMainUI
                 // whatever lists were filled before the error.
                 Console.WriteLine("erroermessage == " + exception);
                 MessageBox.Show(this, exception.Message, Common.GetResourceString("MES_COMM_MSGTITLE"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                flag = false;
-                return flag;
+                return false;
             }
         }
 

@@ -667,23 +667,23 @@ namespace TORTELIO.BFMainUI
 			string strSelect = "";
 			string strError = "" ;
 			string strUIDError = null ;
-			int num=0;
+			int nAssetDepCodeLength=0;
 		
 
 			//2008.07.01 専用のバッファ数をとる
-			int num1=64;
+			int nMaxNameLength=64;
 			
 			if( nType == 4 )
-				num1 = MAXLENGTH_CLASSNAME;
+				nMaxNameLength = MAXLENGTH_CLASSNAME;
 				
 			int len= DataCheck.GetByteLength( txtName.Text.Trim() );
 
-			if( len > num1 )//名前がバイト数を超える時、
+			if( len > nMaxNameLength )//名前がバイト数を超える時、
 			{
 		
 				string sErrorMSg = Common.GetResourceString( "MES_COMM_INPUTLENGTH" );
 		
-				sErrorMSg = string.Format(sErrorMSg ,num1);
+				sErrorMSg = string.Format(sErrorMSg ,nMaxNameLength);
 		
 				
 		
@@ -790,8 +790,8 @@ namespace TORTELIO.BFMainUI
 								}
 
 								//2006.07.25
-								num = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
-								if ( num > 0 )
+								nAssetDepCodeLength = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
+								if ( nAssetDepCodeLength > 0 )
 								{
 									strSelect = "select count(*) as aCount from US_DEPARTMENT_M where CUSTOM_ATTRIBUTE5='";
 									strSelect = strSelect + CAccessDB.SQL_STR( this.txtAssetDepCode.Text.Trim() ) + "'";
@@ -926,8 +926,8 @@ namespace TORTELIO.BFMainUI
 								}
 
 								//2006.07.25
-								num = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
-								if ( num > 0 )
+								nAssetDepCodeLength = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
+								if ( nAssetDepCodeLength > 0 )
 								{
 									strSelect = "select count(*) as aCount from US_DEPARTMENT_M where CUSTOM_ATTRIBUTE5='";
 									strSelect = strSelect + CAccessDB.SQL_STR( this.txtAssetDepCode.Text.Trim() ) + "'";
@@ -1065,8 +1065,8 @@ namespace TORTELIO.BFMainUI
 
 								CAccessDB.BeginTransaction();
 								//2006.07.25
-								num = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
-								if ( num > 0 )
+								nAssetDepCodeLength = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
+								if ( nAssetDepCodeLength > 0 )
 								{
 									strSelect = "select count(*) as aCount from US_DEPARTMENT_M where NOT DEP_UID='"
 										+ this.strUID + "' AND CUSTOM_ATTRIBUTE5='";
@@ -1117,8 +1117,8 @@ namespace TORTELIO.BFMainUI
 							case 3:
 								CAccessDB.BeginTransaction();
 								//2005.07.25
-								num = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
-								if ( num > 0 )
+								nAssetDepCodeLength = DataCheck.GetByteLength( this.txtAssetDepCode.Text.Trim() );
+								if ( nAssetDepCodeLength > 0 )
 								{
 									strSelect = "select count(*) as aCount from US_DEPARTMENT_M where NOT DEP_UID='"
 										+ this.strUID + "' AND CUSTOM_ATTRIBUTE5='";

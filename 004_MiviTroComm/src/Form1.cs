@@ -22,9 +22,9 @@ namespace MiviTro.Comm
 		{
 			base.WndProc(ref m);
 
-			// 513, 516 and 256 are WM_LBUTTONDOWN, WM_RBUTTONDOWN and WM_KEYDOWN; the count is
+			// 516 is WM_RBUTTONDOWN; the count is
 			// read after base handling so it reflects the new selection.
-			if(m.Msg == 513 || m.Msg == 516 || m.Msg == 256)
+			if(m.Msg == WinAPI.WM_LBUTTONDOWN || m.Msg == 516 || m.Msg == WinAPI.WM_KEYDOWN)
 			{
 				// 0x1032 is LVM_GETSELECTEDCOUNT, which returns the number of selected items.
 				int number = WinAPI.SendMessage((int)this.Handle, 0x1032, 0, 0);		// ListView_GetSelectedCount

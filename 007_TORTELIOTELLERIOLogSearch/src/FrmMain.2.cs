@@ -1516,11 +1516,11 @@ namespace TORTELIO.TELLERIOLogSearch
           htMailType[row["MailType"]] = row["NO"];
         }
       }
-      catch (Exception ex2)
+      catch (Exception ex)
       {
         // If the mail type table cannot be read, only the "all" entry is left. Setting
         // SelectedIndex to 0 below still works, because that entry was added before the query.
-        Common.ShowErrorMsg(this, Common.GetResourceString("MES_COMM_DBERR") + ex2.Message);
+        Common.ShowErrorMsg(this, Common.GetResourceString("MES_COMM_DBERR") + ex.Message);
       }
       // Every combo box starts on its first item. These calls assume each one already holds at
       // least one item, since index 0 on an empty combo box throws.

@@ -44,9 +44,9 @@ namespace TORTELIO.TELLERIOLogSearch
                 // A control character is normally rejected, but when GetKeyState reports either of
                 // the two checked keys as down, the three listed control codes are let through.
                 // That keeps the shortcuts for those codes usable in a numbers-only box.
-                if (Comm.Common.GetKeyState(0xa2) < 0 || Comm.Common.GetKeyState(0xa3) < 0)
+                if (Comm.Common.GetKeyState(VK.LCONTROL) < 0 || Comm.Common.GetKeyState(VK.RCONTROL) < 0)
                 {
-                    if (e.KeyChar == 0x18 || e.KeyChar == 0x03 || e.KeyChar == 0x16)
+                    if (e.KeyChar == (int)Comm.Common.KEY.CTRL_X || e.KeyChar == (int)Comm.Common.KEY.CTRL_C || e.KeyChar == (int)Comm.Common.KEY.CTRL_V)
                     {
                         return;
                     }

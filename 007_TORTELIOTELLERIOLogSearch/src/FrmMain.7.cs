@@ -321,9 +321,9 @@ namespace TORTELIO.TELLERIOLogSearch
 				new System.Text.RegularExpressions.Regex("[0-9,.,\x0008]");
 			if(!r.Match(e.KeyChar.ToString()).Success)
 			{
-				// 0xA2 and 0xA3 are the left and right Ctrl virtual-key codes. While either is
+				// While either the left or the right Ctrl key is
 				// held, cut, copy and paste go through.
-				if(Common.GetKeyState(0xA2)<0 || Common.GetKeyState(0xA3)<0)
+				if(Common.GetKeyState(VK.LCONTROL)<0 || Common.GetKeyState(VK.RCONTROL)<0)
 				{
 					if((int)e.KeyChar == (int)Common.KEY.CTRL_X
 						|| (int)e.KeyChar == (int)Common.KEY.CTRL_C

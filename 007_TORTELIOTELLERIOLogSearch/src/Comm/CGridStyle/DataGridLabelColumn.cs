@@ -343,7 +343,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm.CGridStyle
 			try
 			{
 				string s = textBox.Text;
-				this.SetColumnValueAtRow(dataSource, rowNum, (object)s);
+				this.SetColumnValueAtRow(dataSource, rowNum, s);
 			}
 			catch
 			{

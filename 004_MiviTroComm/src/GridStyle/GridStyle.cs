@@ -461,7 +461,7 @@ namespace MiviTro.Comm.GridStyle
             /// </summary>
             protected override void WndProc(ref Message m)
             {
-                bool flag = false;
+                bool bHandled = false;
                 switch (m.Msg)
                 {
                     case 256:
@@ -470,19 +470,19 @@ namespace MiviTro.Comm.GridStyle
                             // false in handlers.
                             KeyEventArgs arg1 = new KeyEventArgs((Keys)m.WParam.ToInt32());
                             this.OnKeyDown(arg1);
-                            flag = arg1.Handled;
+                            bHandled = arg1.Handled;
                             break;
                         }
                     case 258:
                         {
                             KeyPressEventArgs arg2 = new KeyPressEventArgs((char)m.WParam.ToInt32());
                             this.OnKeyPress(arg2);
-                            flag = arg2.Handled;
+                            bHandled = arg2.Handled;
                             break;
                         }
 
                 }
-                if (!flag)
+                if (!bHandled)
                 {
                     base.WndProc(ref m);
                 }

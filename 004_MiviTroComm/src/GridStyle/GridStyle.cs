@@ -464,7 +464,7 @@ namespace MiviTro.Comm.GridStyle
                 bool bHandled = false;
                 switch (m.Msg)
                 {
-                    case 256:
+                    case WinAPI.WM_KEYDOWN:
                         {
                             // WParam holds only the virtual key, so Control, Shift and Alt read as
                             // false in handlers.

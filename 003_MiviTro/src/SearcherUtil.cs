@@ -447,7 +447,7 @@ namespace MiviTro
             TOTAL_INFO_CLS listTab1 = null;;
 
             int cnt = ds.Tables[0].Rows.Count;
-            if (cnt > (int)BIG_DATA_ROWS_COUNT)
+            if (cnt > BIG_DATA_ROWS_COUNT)
             {
                 createProgForm();
             }
@@ -455,7 +455,7 @@ namespace MiviTro
             int pcnt = 0;
             for (int i1 = 0; i1 < cnt; i1++)
             {
-                if (cnt > (int)BIG_DATA_ROWS_COUNT)
+                if (cnt > BIG_DATA_ROWS_COUNT)
                 {
                     pcnt++;
                     if (pcnt > 10)
@@ -670,7 +670,7 @@ namespace MiviTro
             TOTAL_INFO_CLS listTab1 = null; ;
 
             int cnt = ds.Tables[0].Rows.Count;
-            if (cnt > (int)BIG_DATA_ROWS_COUNT)
+            if (cnt > BIG_DATA_ROWS_COUNT)
             {
                 createProgForm();
             }

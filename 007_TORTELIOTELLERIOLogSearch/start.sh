@@ -13,7 +13,7 @@ EXE="$HERE/bin/Debug/TELLERIOLogSearch.exe"
 [ -f "$EXE" ] || dotnet build "$HERE/TELLERIOLogSearch.csproj" -v q -nologo >/dev/null || exit 1
 
 # the BarrierFrame install folder and its Setting\BFSettings.ini, shared with the console (002)
-"$HERE/../002_TORTELIOBFMainUI/start.sh" --setup || exit 1
+"$HERE/../TORTELIO.BFMainUI/start.sh" --setup || exit 1
 INSTALL="$RUN_DIR/BarrierFrame"
 
 printf '[PreviousSetting]\nPCSecCheck=1\n' > "$(dirname "$EXE")/InfoBarrier.ini"

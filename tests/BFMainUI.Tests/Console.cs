@@ -49,7 +49,7 @@ namespace BFMainUI.Tests
             {
                 if (main == null)
                 {
-                    Process setup = Process.Start(new ProcessStartInfo("bash", "\"" + Root + "/002_TORTELIOBFMainUI/start.sh\" --setup") { UseShellExecute = false });
+                    Process setup = Process.Start(new ProcessStartInfo("bash", "\"" + Root + "/TORTELIO.BFMainUI/start.sh\" --setup") { UseShellExecute = false });
                     setup.WaitForExit();
                     Run(() => { Directory.SetCurrentDirectory(Install); main = new FrmMain(); main.Show(); });
                 }

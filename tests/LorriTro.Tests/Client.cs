@@ -41,9 +41,9 @@ namespace LorriTro.Tests
             setup.ConfigurationFile = typeof(Client).Assembly.Location + ".config";
             // as Program.Main sets it
             WindowsFormsSynchronizationContext.AutoInstall = false;
-            // as 005_LorriTro/start.sh runs it: from the repository root (Setting\Settings.ini names the batches from there)
+            // as LorriTro/start.sh runs it: from the repository root (Setting\Settings.ini names the batches from there)
             string dir = Path.GetDirectoryName(typeof(Client).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(dir, "005_LorriTro"))) dir = Path.GetDirectoryName(dir);
+            while (!Directory.Exists(Path.Combine(dir, "LorriTro"))) dir = Path.GetDirectoryName(dir);
             Environment.CurrentDirectory = dir;
             System.Diagnostics.Process.Start("chmod", "+x IBBatch_011/bin/Debug/IBBatch011.exe 008_IBBatch008/bin/Debug/IBBatch008.exe 010_IBBatch015/bin/Debug/IBBatch015.exe").WaitForExit();
         }

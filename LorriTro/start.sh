@@ -4,8 +4,8 @@
 # Without a display it runs inside xvfb-run.
 cd "$(dirname "$0")/.."
 . stubs/env.sh
-exe=005_LorriTro/bin/Debug/LorriTro.exe
-[ -f "$exe" ] || dotnet build 005_LorriTro/LorriTro.csproj -nologo -v q -clp:ErrorsOnly || exit 1
+exe=LorriTro/bin/Debug/LorriTro.exe
+[ -f "$exe" ] || dotnet build LorriTro/LorriTro.csproj -nologo -v q -clp:ErrorsOnly || exit 1
 # DataImportForm starts the import batches by the relative paths of Setting/Settings.ini; Mono starts a
 # program given by a relative path only when it is marked executable.
 chmod +x IBBatch_011/bin/Debug/IBBatch011.exe 008_IBBatch008/bin/Debug/IBBatch008.exe 010_IBBatch015/bin/Debug/IBBatch015.exe 2>/dev/null

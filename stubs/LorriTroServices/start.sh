@@ -9,7 +9,7 @@ mkdir -p "$RUN_DIR"
   flock 9
   _lts_up() { (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null; }
   if [ ! -f "$_lts_exe" ] || [ -n "$(find "$_lts_dir/src" "$_lts_dir/db" "$_lts_dir/LorriTroServices.csproj" \
-        "$_lts_dir/../../006_LorriTroCom/src" -newer "$_lts_exe" -print -quit)" ]; then
+        "$_lts_dir/../../LorriTro.Com/src" -newer "$_lts_exe" -print -quit)" ]; then
     dotnet build "$_lts_dir/LorriTroServices.csproj" -nologo -v q -clp:ErrorsOnly >>"$RUN_DIR/services.log" 2>&1 \
       || echo "LorriTroServices: build failed, see $RUN_DIR/services.log" >&2
   fi

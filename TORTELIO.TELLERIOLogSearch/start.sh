@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the operation-log search (TELLERIOLogSearch.exe) on this machine:
-#   007_TORTELIOTELLERIOLogSearch/start.sh [login user name]
+#   TORTELIO.TELLERIOLogSearch/start.sh [login user name]
 # It sources stubs/env.sh (the SQL Server stand-in writes the DSN and HKLM SOFTWARE\TORTELIO\BarrierFrame\
 # DSNName/DBUserID/DBPWD, the Windows-API stand-in is put on the library path), then writes what the
 # program reads besides the database: the install path (HKLM ...\BarrierFrame\MainManager\InstallPath)

@@ -45,7 +45,7 @@ namespace LorriTro.Tests
             string dir = Path.GetDirectoryName(typeof(Client).Assembly.Location);
             while (!Directory.Exists(Path.Combine(dir, "LorriTro"))) dir = Path.GetDirectoryName(dir);
             Environment.CurrentDirectory = dir;
-            System.Diagnostics.Process.Start("chmod", "+x IBBatch_011/bin/Debug/IBBatch011.exe IBBatch_008/bin/Debug/IBBatch008.exe 010_IBBatch015/bin/Debug/IBBatch015.exe").WaitForExit();
+            System.Diagnostics.Process.Start("chmod", "+x IBBatch_011/bin/Debug/IBBatch011.exe IBBatch_008/bin/Debug/IBBatch008.exe IBBatch_015/bin/Debug/IBBatch015.exe").WaitForExit();
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the LorriTro client (005): the environment and stand-ins of stubs/env.sh, then LorriTro.exe
+# Starts the LorriTro client: the environment and stand-ins of stubs/env.sh, then LorriTro.exe
 # from the repository root (Setting/Settings.ini names the import batches relative to it).
 # Without a display it runs inside xvfb-run.
 cd "$(dirname "$0")/.."

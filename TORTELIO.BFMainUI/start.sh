@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the BarrierFrame management console (BFMainUI.exe) on this machine:
 #   TORTELIO.BFMainUI/start.sh            writes the settings below (if missing) and runs the console
-#   TORTELIO.BFMainUI/start.sh --setup    only writes them (the tests and 007's start.sh use this)
+#   TORTELIO.BFMainUI/start.sh --setup    only writes them (the tests and the log search's start.sh use this)
 # It sources stubs/env.sh (the SQL Server stand-in writes the DSNs BarrierFrame and BFWorkflow and
 # HKLM SOFTWARE\TORTELIO\BarrierFrame\ DSNName/DBUserID/DBPWD; the Windows-API stand-in and the
 # engine pipe stand-in are started), then writes what the dialogs read besides the database:

@@ -12,7 +12,7 @@ HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 EXE="$HERE/bin/Debug/TELLERIOLogSearch.exe"
 [ -f "$EXE" ] || dotnet build "$HERE/TELLERIOLogSearch.csproj" -v q -nologo >/dev/null || exit 1
 
-# the BarrierFrame install folder and its Setting\BFSettings.ini, shared with the console (002)
+# the BarrierFrame install folder and its Setting\BFSettings.ini, shared with the console (BFMainUI)
 "$HERE/../TORTELIO.BFMainUI/start.sh" --setup || exit 1
 INSTALL="$RUN_DIR/BarrierFrame"
 

@@ -1,6 +1,6 @@
--- LorriTro asset database: the AS_* tables that the import batches (001 IBBatch011, 008 IBBatch008,
--- 010 IBBatch015) write and read, and that the client's web services use.
--- T-SQL as SQL Server takes it. Columns come from the batches' SQL and from 006's Bean classes
+-- LorriTro asset database: the AS_* tables that the import batches (IBBatch011, IBBatch008,
+-- IBBatch015) write and read, and that the client's web services use.
+-- T-SQL as SQL Server takes it. Columns come from the batches' SQL and from LorriTro.Com's Bean classes
 -- (Tbl0001Data: AS_ASSET_INFORMATION, Tbl0002Data: AS_LAN_CARD, Tbl0008Data: AS_SOFT_MASTER,
 -- Tbl0009Data: AS_SOFT_GROUP, Tbl0010Data: AS_BUY_LICENCE, Tbl0011Data: AS_ASSET_LICENCE,
 -- Tbl0022Data: AS_ATTRIBUTE). The batches insert into AS_SOFT_LINK, AS_LAN_CARD, AS_SOFT_GROUP,

@@ -1,6 +1,6 @@
 -- BarrierFrame database: organisation (US_*), management (BF_*), workflow (RN_*) and log tables.
 -- T-SQL as SQL Server takes it. Column names, order and types are read off the code's SQL
--- (009 OrgImport, 002 BFMainUI, 003 MiviTro, 004 MiviTro.Comm, 007 LogSearch); the INSERTs at
+-- (OrgImport, BFMainUI, MiviTro, MiviTro.Comm, TELLERIOLogSearch); the INSERTs at
 -- the end are the master rows the code expects to find.
 
 -- ---- organisation ----
@@ -232,7 +232,7 @@ CREATE TABLE BF_SUBSTATUS (
     MEMORY int NULL
 );
 
--- Inventory report tables: the console (002) renames a computer (ComputerName) and a department
+-- Inventory report tables: the console (BFMainUI) renames a computer (ComputerName) and a department
 -- (DeptName by DeptID) in them; only the columns it touches.
 CREATE TABLE IB_AsVirus (ComputerName nvarchar(100) NULL);
 CREATE TABLE IB_AsWUpdate (ComputerName nvarchar(100) NULL);

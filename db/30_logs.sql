@@ -1,6 +1,6 @@
--- InfoBarrier operation logs (IB_*): the endpoint logs that the log search (007 TELLERIOLogSearch)
+-- InfoBarrier operation logs (IB_*): the endpoint logs that the log search (TELLERIOLogSearch)
 -- lists, exports and deletes, their type masters and the collection settings.
--- T-SQL as SQL Server takes it. Column names and types are read off 007's SQL; the common columns
+-- T-SQL as SQL Server takes it. Column names and types are read off TELLERIOLogSearch's SQL; the common columns
 -- DeptName (the department path as the organisation tree shows it, e.g. \本社\営業部), UserName,
 -- ComputerName, AccountName and IP stand in every log table.
 

@@ -1,10 +1,10 @@
 namespace MiviTro.Comm
 {
-	// TELLERIOLogSearch(007) の src/Comm と共通のクラス。
-	// 本体は 007 のソース（MiviTro.Comm.csproj でリンクしてコンパイル）で、ここでは MiviTro.Comm の名前を付けるだけ。
+	// TELLERIOLogSearch の src/Comm と共通のクラス。
+	// 本体は TELLERIOLogSearch のソース（MiviTro.Comm.csproj でリンクしてコンパイル）で、ここでは MiviTro.Comm の名前を付けるだけ。
 
 	/// <summary>
-	/// BFSettings.ini と製品ごとの ini ファイル（theProfile は 007 と同じ共有インスタンス）
+	/// BFSettings.ini と製品ごとの ini ファイル（theProfile は TELLERIOLogSearch と同じ共有インスタンス）
 	/// </summary>
 	public class CProfile : TORTELIO.TELLERIOLogSearch.Comm.CProfile
 	{
@@ -41,7 +41,7 @@ namespace MiviTro.Comm
 	{
 		/// <summary>
 		/// ログインしている会社（ツリーに出す会社を決める）。Reload の前にホストが設定する。
-		/// 007 の FrmMain.subCompany にあたり、リンクした CGroupTree.cs は FrmMain の別名でこれを読む。
+		/// TELLERIOLogSearch の FrmMain.subCompany にあたり、リンクした CGroupTree.cs は FrmMain の別名でこれを読む。
 		/// </summary>
 		public static SubCompanyOpt subCompany;
 	}

@@ -1,8 +1,8 @@
 // Stand-in for Microsoft SQL Server, used here because SQL Server can't run on this machine.
 // Procedures: the stored procedures the code calls, written from their callers.
-//   prdGetUID(kind, code, coCode, OUT uid, OUT ret)   004 Common.CreateUID, 002 FrmSetComputer, FrmSetSubManager_V2
-//   prdGetLogInfo(table, where, @ret)                  002 FrmLogDisplay
-//   prdCheckInitailData(host, ip, @ret OUTPUT)         004 CAccessDB.CheckIntailDBData
+//   prdGetUID(kind, code, coCode, OUT uid, OUT ret)   MiviTro.Comm Common.CreateUID, BFMainUI FrmSetComputer, FrmSetSubManager_V2
+//   prdGetLogInfo(table, where, @ret)                  BFMainUI FrmLogDisplay
+//   prdCheckInitailData(host, ip, @ret OUTPUT)         MiviTro.Comm CAccessDB.CheckIntailDBData
 namespace TdsServer;
 
 sealed class Procedures

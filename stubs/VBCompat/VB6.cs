@@ -1,6 +1,6 @@
 // Stand-in for the DriveListBox and DirListBox controls of Microsoft.VisualBasic.Compatibility
 // (namespace Microsoft.VisualBasic.Compatibility.VB6), which Mono does not ship and no package
-// serves. Only the members that 009 OrgImport uses are here: the drive combo lists the machine's
+// serves. Only the members that OrgImport uses are here: the drive combo lists the machine's
 // drives (on Linux "/" and the mount points DriveInfo reports), the folder list shows the path
 // from its root down to the current folder followed by that folder's subfolders; a double-click
 // or Enter on an entry opens it.

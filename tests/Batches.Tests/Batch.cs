@@ -10,7 +10,7 @@ using Xunit;
 namespace Batches.Tests
 {
     /// <summary>
-    /// Runs a batch exe under Mono the way 005's import screen does (one quoted file argument), from a
+    /// Runs a batch exe under Mono the way LorriTro's import screen does (one quoted file argument), from a
     /// folder of its own with a Settings.ini that points at the SQL Server stand-in (database
     /// BatchTests), and reads and resets that database through SqlClient.
     /// </summary>

@@ -3,7 +3,7 @@
 -- schema in db/*.sql (AS_* tables of db/10_asset.sql, departments in US_DEPARTMENT_M of db/20_barrier.sql).
 -- T-SQL as SQL Server takes it. The SQL Server stand-in loads it (stubs/*/db/*.sql) into each new database;
 -- the host also runs it into an older LorriTro database that lacks AS_LOGIN_USER.
--- Columns follow the 006 beans the services fill (LoginData/UserData, MenuControlData, Tbl0005Data,
+-- Columns follow the LorriTro.Com beans the services fill (LoginData/UserData, MenuControlData, Tbl0005Data,
 -- Tbl0007Data, Tbl0013Data, Tbl0004Data, Tbl0017Data-Tbl0033Data). No login user is shipped (see README).
 
 -- ---- login users (UserManagementService, LoginService) ----

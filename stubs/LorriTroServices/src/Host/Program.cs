@@ -1,5 +1,5 @@
 // LorriTro Web サービスの代替（スタンドイン）: 起動処理。
-// 005 クライアントが呼ぶ SOAP サービス（サーバーはリポジトリに無い）を HttpListener で受け、
+// LorriTro クライアントが呼ぶ SOAP サービス（サーバーはリポジトリに無い）を HttpListener で受け、
 // SQL Server スタンドインのデータベースに対して処理を行う。
 using System;
 

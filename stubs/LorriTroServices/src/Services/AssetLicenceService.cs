@@ -1,7 +1,7 @@
 // LorriTro Web サービスの代替（スタンドイン）: AssetLicenceService（資産ライセンス CyroRia015、ライセンス選択 CyroRia058、
 // ライセンス状況 CyroRia017 の全ライセンス検索）。
 // ライセンスは AS_ASSET_LICENCE（購入 AS_BUY_LICENCE の LicenceCount 本）。割当・解除・アップグレードの決まりは
-// IBBatch011（001）と同じ:
+// IBBatch011 と同じ:
 // - 割当: 資産のソフトリンク（AS_SOFT_LINK）のうち、購入のソフトグループとそのダウングレード先グループのソフトウェアのもの
 //   （最初の 1 行）に LicenceID を入れ、無ければソフトリンクを作る。ライセンスには SoftLinkID と資産の DeviceID を入れる。
 // - 解除: ソフトリンクの LicenceID とライセンスの SoftLinkID・DeviceID を消す。

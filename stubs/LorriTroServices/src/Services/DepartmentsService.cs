@@ -1,5 +1,5 @@
 // LorriTro Web サービスの代替（スタンドイン）: DepartmentsService（部署ツリー、部署選択 CyroRia047）。
-// 部署は組織マスタ US_DEPARTMENT_M（db/20_barrier.sql、組織インポート 009 が書く）。ツリーの根は DEP_UID "0"。
+// 部署は組織マスタ US_DEPARTMENT_M（db/20_barrier.sql、組織インポート OrgImport が書く）。ツリーの根は DEP_UID "0"。
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

@@ -27,63 +27,63 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "DateTime",
           "日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "LogType",
           "ログ種類",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_SecretLog",
           "機密情報",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -96,77 +96,77 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "OptType",
           "操作内容",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjDriverType",
           "操作元ドライブタイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjFilePath",
           "操作元ファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjFileName",
           "操作元ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjFileSize",
           "操作元ファイルサイズ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "ObjDriverType",
           "操作先ドライブタイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ObjFilePath",
           "操作先ファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ObjFileName",
           "操作先ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ObjFileSize",
           "操作先ファイルサイズ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "FileProcName",
           "ファイル操作プロセス名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "FileProcID",
           "ファイル操作プロセスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         }
@@ -176,49 +176,49 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "MailName",
           "メール件名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AppFilePath",
           "添付ファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AppFileName",
           "添付ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AppFileSize",
           "添付ファイルのサイズ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "SenderEMail",
           "送信者メールアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ReceiverEMail",
           "受信者メールアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MailType",
           "メールタイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -228,42 +228,42 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "PrintFilePath",
           "印刷のファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "PrintFileName",
           "印刷のファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Printer",
           "プリンター名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Pages",
           "印刷枚数",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "PrintProcessName",
           "印刷プロセス名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "PrintProcessID",
           "印刷プロセスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         }
@@ -273,21 +273,21 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "Caption",
           "キャプション名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "URL",
           "URL名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "PortNumber",
           "ポート",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         }
@@ -297,35 +297,35 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "ProcessPath",
           "プロセスパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcessName",
           "プロセス名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcessID",
           "プロセスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "Title",
           "タイトル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Status",
           "状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -335,35 +335,35 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "SendID",
           "送信者ID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ReceiveID",
           "送信先ID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Type",
           "操作タイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Content",
           "文書内容",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "FileName",
           "ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -373,21 +373,21 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "RegisterStatus",
           "USB登録状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MEDIA_DEVICE_ID",
           "デバイスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MEDIA_MANAGE_ID",
           "管理番号",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -406,133 +406,133 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "OptDateTime",
           "操作日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OptType",
           "操作内容",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjDriverType",
           "操作元ドライブタイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjFilePath",
           "操作元ファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjFileName",
           "操作元ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "OldObjFileSize",
           "操作元ファイルサイズ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "ObjDriverType",
           "操作先ドライブタイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ObjFilePath",
           "操作先ファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ObjFileName",
           "操作先ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ObjFileSize",
           "操作先ファイルサイズ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "ProcName",
           "ファイル操作プロセス名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcID",
           "ファイル操作プロセスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_SecretLog",
           "機密情報",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -575,105 +575,105 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "SendDateTime",
           "送信日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MailName",
           "メール件名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AppFilePath",
           "添付ファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AppFileName",
           "添付ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AppFileSize",
           "添付ファイルのサイズ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "SenderEMail",
           "送信者メールアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ReceiverEMail",
           "受信者メールアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MailType",
           "メールタイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_SecretLog",
           "機密情報",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -709,98 +709,98 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "PrintDateTime",
           "印刷日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "PrintFilePath",
           "印刷のファイルパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "PrintFileName",
           "印刷のファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Printer",
           "プリンター名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Pages",
           "印刷枚数",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "ProcessName",
           "印刷プロセス名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcessID",
           "印刷プロセスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_SecretLog",
           "機密情報",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -835,70 +835,70 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "AccessDateTime",
           "アクセス日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Caption",
           "キャプション名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "URL",
           "URL名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "PortNumber",
           "ポート",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -929,84 +929,84 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "OptDateTime",
           "日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcessPath",
           "プロセスパス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcessName",
           "プロセス名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ProcessID",
           "プロセスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "RIGHT",
           "VISIABLE"
         },
         {
           "Title",
           "タイトル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Status",
           "状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -1027,8 +1027,8 @@ namespace TORTELIO.TELLERIOLogSearch
         "Status",
         "Flag_WatchLog"
       };
-      // The security-check columns use PCSECURITYCHECK_COLWIDTH instead of 100, so their width is
-      // set in one place. This table has no date column right after the hidden ID; ScanDate comes
+      // The security-check columns use PCSECURITYCHECK_COLWIDTH instead of DEFAULT_COLWIDTH, so
+      // their width is set in one place. This table has no date column right after the hidden ID; ScanDate comes
       // after IP.
       strSecurityCheckColInfo = new string[,]
       {
@@ -1042,42 +1042,42 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ScanDate",
           "チェック日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
@@ -1216,63 +1216,63 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UsbConnectDate",
           "接続日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "RegisterStatus",
           "USB登録状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MEDIA_DEVICE_ID",
           "デバイスID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "MEDIA_MANAGE_ID",
           "管理番号",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }
@@ -1302,91 +1302,91 @@ namespace TORTELIO.TELLERIOLogSearch
         {
           "OptDateTime",
           "送信日時",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "DeptName",
           "部署名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "UserName",
           "ユーザ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ComputerName",
           "コンピュータ名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "AccountName",
           "アカウント名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "IP",
           "IPアドレス",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "SendID",
           "送信者ID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "ReceiveID",
           "送信先ID",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Type",
           "操作タイプ",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Content",
           "文書内容",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "FileName",
           "ファイル名",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_WatchLog",
           "監視状態",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         },
         {
           "Flag_SecretLog",
           "機密情報",
-          100.ToString(),
+          DEFAULT_COLWIDTH.ToString(),
           "LEFT",
           "VISIABLE"
         }

@@ -520,8 +520,8 @@ namespace TORTELIO.TELLERIOLogSearch
 					return;
 
 				// 削除１回辺りの最大処理件数
-				int nLoop = htSelect.Count / 100;
-				if((htSelect.Count % 100) > 0)
+				int nLoop = htSelect.Count / DELETE_PAGE_SIZE;
+				if((htSelect.Count % DELETE_PAGE_SIZE) > 0)
 					nLoop++;
 
 				// 確認メッセージ
@@ -584,7 +584,7 @@ namespace TORTELIO.TELLERIOLogSearch
 				{
 					CWhereString wstrDel = new CWhereString();
 					CWhereString.CIn inDel = wstrDel.AddIn(dtLocal.TableName == "IB_UseUSB" || dtLocal.TableName == "IB_SecurityCheck" ? "ID" : "LogID");
-					for(int j=0; j<100; j++)
+					for(int j=0; j<DELETE_PAGE_SIZE; j++)
 					{
 						if(idLogID.MoveNext() == false)
 							break;

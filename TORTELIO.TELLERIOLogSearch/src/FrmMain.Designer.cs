@@ -679,7 +679,7 @@ namespace TORTELIO.TELLERIOLogSearch
 			this.grpDDriveType.Controls.Add(this.chkDHardDiskSys);
 			this.grpDDriveType.Location		= new System.Drawing.Point(272, 80);
 			this.grpDDriveType.Name			= "grpDDriveType";
-			this.grpDDriveType.Size			= new System.Drawing.Size(248, PCSECURITYCHECK_COLWIDTH);
+			this.grpDDriveType.Size			= new System.Drawing.Size(248, 120);
 			this.grpDDriveType.TabIndex		= 581;
 			this.grpDDriveType.TabStop		= false;
 			this.grpDDriveType.Text			= "先ドライブタイプ";
@@ -825,7 +825,7 @@ namespace TORTELIO.TELLERIOLogSearch
 			this.grpSDriveType.Controls.Add(this.chkSHardDiskSys);
 			this.grpSDriveType.Location		= new System.Drawing.Point(16, 80);
 			this.grpSDriveType.Name			= "grpSDriveType";
-			this.grpSDriveType.Size			= new System.Drawing.Size(248, PCSECURITYCHECK_COLWIDTH);
+			this.grpSDriveType.Size			= new System.Drawing.Size(248, 120);
 			this.grpSDriveType.TabIndex		= 541;
 			this.grpSDriveType.TabStop		= false;
 			this.grpSDriveType.Text			= "元ドライブタイプ";
@@ -1932,7 +1932,7 @@ namespace TORTELIO.TELLERIOLogSearch
 			this.chkSecretInfo.Enabled		= false;	//機密情報検索は近日リリースのため
 			this.chkSecretInfo.Location		= new System.Drawing.Point(16, 212);
 			this.chkSecretInfo.Name			= "chkSecretInfo";
-			this.chkSecretInfo.Size			= new System.Drawing.Size(PCSECURITYCHECK_COLWIDTH, 16);
+			this.chkSecretInfo.Size			= new System.Drawing.Size(120, 16);
 			this.chkSecretInfo.TabIndex		= 290;
 			this.chkSecretInfo.Text			= "機密情報ログ(&H)";
 			this.chkSecretInfo.Visible		= false;	//機密情報検索は近日リリースのため

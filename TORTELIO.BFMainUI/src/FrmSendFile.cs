@@ -403,10 +403,10 @@ namespace TORTELIO.BFMainUI
 
 			// Limits the stored folder value to 256 characters, the same as the editor text boxes
 			// below.
-			dtSendFile.Columns[1].MaxLength = 256;
+			dtSendFile.Columns[1].MaxLength = MAX_FOLDER_LENGTH;
 
-			colSendFile.TextBox.MaxLength = 256;
-			colSaveFolder.TextBox.MaxLength = 256;
+			colSendFile.TextBox.MaxLength = MAX_SENDFILE_LENGTH;
+			colSaveFolder.TextBox.MaxLength = MAX_FOLDER_LENGTH;
 
 			dv = dtSendFile.DefaultView;
 			dv.AllowNew = false;
@@ -725,9 +725,9 @@ namespace TORTELIO.BFMainUI
 				// The limit is checked on the byte length of the target folder, normalised with a
 				// trailing separator, plus the bare file name. For example, "C:\App" and "x.exe"
 				// give "C:\App\x.exe".
-				if(DataCheck.GetByteLength(strFullPath) > 256)
+				if(DataCheck.GetByteLength(strFullPath) > MAX_SENDFILE_LENGTH)
 				{
-					ShowErrMsg(string.Format(Common.GetResourceString("MES_COMM_INPUTLENGTH"),256.ToString()));
+					ShowErrMsg(string.Format(Common.GetResourceString("MES_COMM_INPUTLENGTH"),MAX_SENDFILE_LENGTH.ToString()));
 					grdSendFile.CurrentCell = new DataGridCell(i,0);
 					return true;
 				}
@@ -1944,9 +1944,9 @@ namespace TORTELIO.BFMainUI
 			}
 			// This only warns about an over-long folder. The value is kept, and Send rejects it
 			// later through IsMaxLenth.
-			if (DataCheck.GetByteLength(dtSendFile.Rows[nLastRow][1].ToString()) > 256)
+			if (DataCheck.GetByteLength(dtSendFile.Rows[nLastRow][1].ToString()) > MAX_FOLDER_LENGTH)
 			{
-				ShowErrMsg(string.Format(Common.GetResourceString("MES_COMM_INPUTLENGTH"),256.ToString()));
+				ShowErrMsg(string.Format(Common.GetResourceString("MES_COMM_INPUTLENGTH"),MAX_FOLDER_LENGTH.ToString()));
 			}
 
 			Cursor.Current = Cursors.Default;

@@ -95,7 +95,7 @@ namespace TELLERIOLogSearch.Tests
         [Fact]
         public void WindowLayoutComesBackOnTheNextStart()
         {
-            const string key = "SOFTWARE\\TORTELIO\\InfoBarrier\\MainManager\\UI\\Main\\";
+            const string key = INFOBARRIER_KEYSET.MAINMANAGER.UI.MAIN.PATH;
             string[] names = { "State", "Width", "Height", "Top", "Left", "TreeWidth", "ActivePage" };
             int[] defaults = { 0, 800, 600, 0, 0, 250, 0 };
             int[] saved = names.Select((n, i) => CAccessReg.GetRegistryValueEx(key, n, defaults[i])).ToArray();
@@ -131,7 +131,7 @@ namespace TELLERIOLogSearch.Tests
         [Fact]
         public void TreeWidthKeptAsTextIsReadAsItsNumber()
         {
-            const string key = "SOFTWARE\\TORTELIO\\InfoBarrier\\MainManager\\UI\\Main\\";
+            const string key = INFOBARRIER_KEYSET.MAINMANAGER.UI.MAIN.PATH;
             int saved = CAccessReg.GetRegistryValueEx(key, "TreeWidth", 250);
             CAccessReg.SetRegistryValueEx(key, "TreeWidth", "190");
             try

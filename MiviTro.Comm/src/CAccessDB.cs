@@ -322,8 +322,8 @@ namespace MiviTro.Comm
 				{
 					file = (string)alistFile[ii];
 
-					// A missing script file throws a plain Exception, which skips the Rollback
-					// below and leaves the transaction open.
+					// A missing script file throws a plain Exception, which rolls back the
+					// scripts before it as well.
 					if(!File.Exists(strSqlPath + file))
 						throw new Exception(string.Format(Common.GetResourceString("MES_COMM_FILEDESTROY"), file));
 
@@ -347,6 +347,7 @@ namespace MiviTro.Comm
 			}
 			catch(Exception e)
 			{
+				try{ Rollback();}catch{}
 				throw e;
 			}
 		}

@@ -1169,13 +1169,11 @@ namespace OrgImport
                             {
                                 if (strDEP_CODE.Length > 2)
                                 {
-                                    // Substring(1) keeps the two-character class prefix's second
-                                    // digit, so "0200000010" parses as hex "200000010" =
-                                    // 0x200000010. That exceeds Int32 and makes Convert.ToInt32
-                                    // throw an OverflowException, which the catch turns into a
-                                    // false result. Shorter codes parse to values below
-                                    // int.MaxValue.
-                                    iUID = Convert.ToInt32(strDEP_CODE.Substring(1), 16);
+                                    // The code is padded to the ten digits of its UID, as the
+                                    // insert does, and read behind the two-character class
+                                    // prefix, as Dept_GetMaxCODE does: "200000010" and
+                                    // "0200000010" both give 0x10.
+                                    iUID = Convert.ToInt32(strDEP_CODE.PadLeft(10, '0').Substring(2), 16);
                                     SysLog.Info("DEP_CODE:" + iUID.ToString() + "    ImportComSql.nUID:" + ImportComSql.nUID.ToString());
                                     // A code is rejected when its parsed value is zero or
                                     // negative, or when it does not exceed the current

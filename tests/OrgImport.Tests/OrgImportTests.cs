@@ -122,6 +122,18 @@ namespace OrgImport.Tests
         }
 
         [Fact]
+        public void UpdateAddsADepartmentGivenWithTheTenDigitsOfItsUid()
+        {
+            using (var f = NewImport())
+            {
+                f.Write(new[] { Dept, FirstSet[0][1], ",1,100000001,0200000020,100000001,総務部,総務,5,3,標準,低,Admin,V020" });
+                f.Ok(false);
+
+                Assert.Equal(new[] { "0200000020" }, f.Column("SELECT DEP_UID FROM US_DEPARTMENT_M WHERE DEP_NAME = '総務部'"));
+            }
+        }
+
+        [Fact]
         public void UpdateImportsOnlyTheFilesItIsGiven()
         {
             using (var f = NewImport())

@@ -123,7 +123,7 @@ namespace MiviTro.Comm
 
         //窗口信息获取接口
         [DllImport("User32.dll", CharSet = CharSet.Auto)]
-        public static extern int GetWindowText(int hWnd, string lpWindowText, int nMaxCount);
+        public static extern int GetWindowText(int hWnd, System.Text.StringBuilder lpWindowText, int nMaxCount);
 
         [DllImport("User32.dll", CharSet = CharSet.Auto)]
         public static extern IntPtr GetDlgItem(IntPtr hWnd, int nIDDlgItem);

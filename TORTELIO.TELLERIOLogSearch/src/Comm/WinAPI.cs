@@ -254,7 +254,7 @@ namespace TORTELIO.TELLERIOLogSearch.Comm
         #endregion
 
         [DllImport("User32.dll", CharSet=CharSet.Auto)]
-		public static extern int GetWindowText(int hWnd, string lpWindowText, int nMaxCount);
+		public static extern int GetWindowText(int hWnd, StringBuilder lpWindowText, int nMaxCount);
 
 		[DllImport("User32.dll", CharSet=CharSet.Auto)]
 		public static extern IntPtr GetDlgItem(IntPtr hWnd, int nIDDlgItem);

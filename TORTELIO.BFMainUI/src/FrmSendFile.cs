@@ -898,8 +898,8 @@ namespace TORTELIO.BFMainUI
 		}
 		/// <summary>
 		/// Runs the whole send in order: temp folder, file copy, manifest, cabinet, temp-folder
-		/// removal, database rows, service notification. Each step stops the chain on failure, and
-		/// the caller then deletes the temp folder and cabinet.
+		/// removal, database rows, service notification. Each step up to the database rows stops the
+		/// chain on failure, and the caller then deletes the temp folder and cabinet.
 		/// </summary>
 		private bool IsValidate( string strMaxID )
 		{
@@ -941,10 +941,9 @@ namespace TORTELIO.BFMainUI
 				return false;
 			}
 			//メインサービスに通知
-			if (! bInfoMainService( ))
-			{
-				return false;
-			}
+			// The job is committed and names its cabinet, so a failed notice (shown by
+			// bInfoMainService) removes neither.
+			bInfoMainService( );
 			
 			return true;
 		}

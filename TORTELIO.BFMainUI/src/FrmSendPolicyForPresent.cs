@@ -192,13 +192,14 @@ namespace TORTELIO.BFMainUI
 					{
 						// The columns share the grid width evenly, and column 2 is made COL_WIDTH
 						// narrower. For example, a 416-wide grid with 3 columns gives 138 each and
-						// 135 for column 2. This needs at least three columns.
+						// 135 for column 2. With one product there is no column 2 to narrow.
 						int iWidth = grdPolicy.Width / iTemp;
 						for (int j = 0; j < iTemp; j++)
 						{
 							grdPolicy.TableStyles[0].GridColumnStyles[j].Width = iWidth;
 						}
-						grdPolicy.TableStyles[0].GridColumnStyles[2].Width = iWidth - COL_WIDTH;
+						if (iTemp > 2)
+							grdPolicy.TableStyles[0].GridColumnStyles[2].Width = iWidth - COL_WIDTH;
 					}
 				}
 			}
@@ -210,7 +211,8 @@ namespace TORTELIO.BFMainUI
 				{
 					grdPolicy.TableStyles[0].GridColumnStyles[j].Width = iWidth;
 				}
-				grdPolicy.TableStyles[0].GridColumnStyles[2].Width = iWidth - COL_WIDTH;;
+				if (iTemp > 2)
+					grdPolicy.TableStyles[0].GridColumnStyles[2].Width = iWidth - COL_WIDTH;;
 			}
 		}
 
@@ -368,7 +370,7 @@ namespace TORTELIO.BFMainUI
 			// The steps run in a fixed order: make the folders, copy the file, write the XML, pack
 			// the cab, remove the work folder, record the job in the database, then notify the
 			// service. The service is told only after the database rows are committed. On any
-			// failure the work folder and the cab are removed again.
+			// failure before the commit the work folder and the cab are removed again.
 			if (!IsValidate(strMaxID))
 			{
 				DeleteFailDirectory(strMaxID);
@@ -432,10 +434,9 @@ namespace TORTELIO.BFMainUI
 			}
 				
 			//メインサービスへ通知
-			if (!InfoMainService())
-			{
-				return false;
-			}
+			// The job is committed and names its cab, so a failed notice (shown by
+			// InfoMainService) removes neither.
+			InfoMainService();
 			return true;
 		}
 		/// <summary>

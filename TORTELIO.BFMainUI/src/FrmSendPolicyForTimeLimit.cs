@@ -296,7 +296,8 @@ namespace TORTELIO.BFMainUI
 							grdPolicy.TableStyles[0].GridColumnStyles[j].Width = nColWidth;
 						}
 						//詳細カラムを修正
-						grdPolicy.TableStyles[0].GridColumnStyles[2].Width = nColWidth - COL_WIDTH;
+						if( nLen > 2 )
+							grdPolicy.TableStyles[0].GridColumnStyles[2].Width = nColWidth - COL_WIDTH;
 					}
 				}
 			}
@@ -310,7 +311,8 @@ namespace TORTELIO.BFMainUI
 					grdPolicy.TableStyles[0].GridColumnStyles[i].Width = nColWidth;
 				}
 				//詳細カラムを修正
-				grdPolicy.TableStyles[0].GridColumnStyles[2].Width = nColWidth - COL_WIDTH;
+				if( nLen > 2 )
+					grdPolicy.TableStyles[0].GridColumnStyles[2].Width = nColWidth - COL_WIDTH;
 			}
 		}
 

@@ -135,6 +135,50 @@ namespace BFMainUI.Tests
         }
 
         [Fact]
+        public void PolicySentWhileTheEngineIsDownKeepsItsCabForTheRecordedSend()
+        {
+            Org.Touch();
+            FrmSendPolicyForPresent f = Bf.Open(() => new FrmSendPolicyForPresent(Targets));
+            DataGrid grid = Bf.Get<DataGrid>(f, "grdPolicy");
+            string session = Bf.Value("SELECT ISNULL(MAX(SEND_SESSION_ID), 0) + 1 FROM BF_SEND_SESSION");
+            string pipe = Path.Combine(Bf.RunDir, "pipe", "BFEnginePipeSrv");
+            File.Move(pipe, pipe + ".down");
+            try
+            {
+                Assert.Equal(new[] { Common.GetResourceString("MES_COMM_MAINSRVNOTFIND") }, Bf.Run(() =>
+                {
+                    grid.CurrentRowIndex = 0;
+                    Bf.Call(f, "grdPolicy_Click", grid, EventArgs.Empty);
+                    Bf.Click(f, "btnSend");
+                }));
+            }
+            finally { File.Move(pipe + ".down", pipe); }
+            Assert.Equal(Targets, Status(session));
+            Assert.True(File.Exists(Path.Combine(Bf.Install, "Define_Temp", session + ".cab")));
+        }
+
+        [Fact]
+        public void PolicyDialogsOpenWithOneProductAndAColumnSavedAtZeroWidth()
+        {
+            Org.Touch();
+            // only the client product installed, and a column of the policy grids dragged shut
+            System.Collections.ArrayList products = CProfile.theProfile.GetAllProducts();
+            object manager = products[0];
+            products.RemoveAt(0);
+            try
+            {
+                foreach (Func<Form> open in new Func<Form>[] { () => new FrmSendPolicyForPresent(Targets), () => new FrmSendPolicyForTimeLimit(Targets) })
+                {
+                    CAccessReg.SetRegistryValueEx(@"SOFTWARE\TORTELIO\BarrierFrame\UI\TempPolicy\Column", "1", 0);
+                    Form f = Bf.Open(open);
+                    Assert.Equal(2, Bf.Get<DataGrid>(f, "grdPolicy").TableStyles[0].GridColumnStyles.Count);
+                    Bf.Run(() => f.Close());
+                }
+            }
+            finally { products.Insert(0, manager); }
+        }
+
+        [Fact]
         public void TimedPolicyRegistersOneWorkflowCasePerComputer()
         {
             Org.Touch();
